@@ -15,11 +15,6 @@ namespace Sensor_to_Cloud
         /// The most recently constructed instance, set in the constructor like the other pages.
         /// </summary>
         public static frm_NumberSetting gFrm_NumberSetting;
-        /// <summary>
-        /// Set by ChangeStatus for a model without cellular ("N"), so that FormatChangeCheck(0)
-        /// does not enable the alarm SMS column again.
-        /// </summary>
-        private bool bNoCellular = false;
         #endregion
 
         #region 属性
@@ -366,7 +361,6 @@ namespace Sensor_to_Cloud
             // shorter than seven characters.
             if (SysInfo4Show.model.Substring(6, 1) == "N") // DIR---N 无
             {
-                bNoCellular = true;
                 txt_UsrTel1.Enabled = false;
                 chk_Alarm1.Enabled = false;
                 chk_Tim1.Enabled = false;
@@ -436,9 +430,8 @@ namespace Sensor_to_Cloud
         public void FormatChangeCheck(int iFormat)
         {
             // 1 is a relay model ("R"): it has no input that raises an alarm, so the alarm SMS
-            // column is disabled. Any other value enables it, unless ChangeStatus has disabled
-            // the rows for a model without cellular. The cache bits are not changed here.
-            bool bEnable = (iFormat != 1) && !bNoCellular;
+            // column is disabled. Any other value enables it. The cache bits are not changed here.
+            bool bEnable = (iFormat != 1);
             chk_Alarm1.Enabled = bEnable;
             chk_Alarm2.Enabled = bEnable;
             chk_Alarm3.Enabled = bEnable;

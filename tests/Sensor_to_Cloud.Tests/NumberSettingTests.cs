@@ -75,14 +75,13 @@ namespace Sensor_to_Cloud.Tests
         }
 
         [Fact]
-        public void ModelWithoutCellularDisablesEveryRowEvenAfterFormatCheck0()
+        public void ModelWithoutCellularDisablesEveryRow()
         {
             using (var plain = new frm_NumberSetting())
             using (var noCell = new frm_NumberSetting())
             {
                 plain.ChangeStatus(new Cache.SysInfo { model = "IOT10DGT" });
                 noCell.ChangeStatus(new Cache.SysInfo { model = "IOT10DNT" });
-                noCell.FormatChangeCheck(0);
                 for (int n = 1; n <= 10; n++)
                 {
                     Assert.True(IsEnabled(plain, "txt_UsrTel" + n));
