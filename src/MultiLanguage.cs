@@ -45,6 +45,11 @@ namespace Sensor_to_Cloud
                     continue;
                 }
                 resources.ApplyResources(c, c.Name);
+                ComboBox cmb = c as ComboBox;
+                if (cmb != null)
+                {
+                    LoadItems(cmb, resources);
+                }
                 Loading(c, resources);
             }
             ToolStrip strip = control as ToolStrip;
@@ -54,6 +59,35 @@ namespace Sensor_to_Cloud
                 {
                     resources.ApplyResources(item, item.Name);
                 }
+            }
+        }
+
+        /// <summary>
+        /// 下拉框选项（Items、Items1…）也按语言刷新；选项个数与资源不同的（按型号重建的列表）不动
+        /// </summary>
+        private static void LoadItems(ComboBox cmb, ComponentResourceManager resources)
+        {
+            int count = 0;
+            while (resources.GetString(cmb.Name + ".Items" + (count == 0 ? "" : count.ToString())) != null)
+            {
+                count++;
+            }
+            if (count == 0 || count != cmb.Items.Count)
+            {
+                return;
+            }
+            int selected = cmb.SelectedIndex;
+            for (int i = 0; i < count; i++)
+            {
+                string text = resources.GetString(cmb.Name + ".Items" + (i == 0 ? "" : i.ToString()));
+                if (text != cmb.Items[i].ToString())
+                {
+                    cmb.Items[i] = text;
+                }
+            }
+            if (cmb.SelectedIndex != selected)
+            {
+                cmb.SelectedIndex = selected;
             }
         }
     }
