@@ -84,6 +84,8 @@ namespace Sensor_to_Cloud
         public static byte gbDataHead = 0x00;
         private bool IsTimeout = false;
         private bool DataIsReceived = false;
+        // Mono 从不触发 SerialPort.DataReceived，在 Mono 下改为轮询 BytesToRead 调用同一个接收函数
+        private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
         #endregion
 
        
@@ -149,6 +151,7 @@ namespace Sensor_to_Cloud
                 // leaves no handler attached and reports isOpend false.
                 sp_Global.DataReceived += new SerialDataReceivedEventHandler(GlobalDataReceived);
                 eventArgs.isOpend = true;
+                if (IsMono) new Thread(MonoPollGlobal) { IsBackground = true }.Start();
             }
             catch (Exception ex)
             {
@@ -197,6 +200,8 @@ namespace Sensor_to_Cloud
                     oMySerialPort.Close();
                 }               
                 oMySerialPort.Open();
+                // Mono 打开 pty 时不清空关闭期间积压的字节（Windows 串口关闭时不接收），丢弃以免当作应答
+                if (IsMono) oMySerialPort.DiscardInBuffer();
             }
             catch
             {
@@ -240,6 +245,7 @@ namespace Sensor_to_Cloud
                 // threads.
                 while (!IsTimeout && !DataIsReceived)
                 {
+                    if (IsMono && oMySerialPort.BytesToRead > 0) sp_DataReceived(oMySerialPort, null);
                     Thread.Sleep(100);
                 }
                 MyTimer.Stop();
@@ -284,6 +290,22 @@ namespace Sensor_to_Cloud
             // loop.
             MyTimer.Enabled = false;
             IsTimeout = true;
+        }
+
+        // Mono：sp_Global 打开期间轮询，端口关闭（CloseSpThread）后线程结束；关闭时的异常忽略
+        private void MonoPollGlobal()
+        {
+            while (sp_Global.IsOpen)
+            {
+                try
+                {
+                    if (sp_Global.BytesToRead > 0) GlobalDataReceived(sp_Global, null);
+                }
+                catch (Exception)
+                {
+                }
+                Thread.Sleep(50);
+            }
         }
 
         private void GlobalDataReceived(object sender, SerialDataReceivedEventArgs e)
