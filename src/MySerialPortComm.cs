@@ -132,9 +132,9 @@ namespace Sensor_to_Cloud
         {
             if (sp_Global.IsOpen)
             {
-                // Close runs asynchronously, so the port may not be closed yet when the settings
-                // below are applied.
-                Close();
+                // Closed on this thread: the settings below cannot be applied to an open port
+                // (each Connect adds one more reopen after every exchange).
+                CloseSpThread();
             }
 
             sp_Global.PortName = _PortName;

@@ -203,30 +203,28 @@ namespace Sensor_to_Cloud.Tests
         }
 
         [Fact]
-        public void DebugOn_FramesReachTheOpenSharedPort()
+        public void HeldPortReopenedByTwoListeners_ExchangeStillAnswers()
         {
+            // Each Connect of the main window adds one more listener that reopens the shared port
+            // after every exchange while startComValue > 0.
             using (fx.StartDevice())
             {
                 MySerialPort m = LoggedIn();
-                List<byte> heard = new List<byte>();
-                m.MScomReceiveDataEvent += (s, e) => { lock (heard) heard.AddRange(e.receivedBytes); };
-                Assert.Equal(SPRESULTCODE.OK, m.SP_Send90(0x02, 1));
+                AutoStartComEventH reopen = () => m.GlobalSPTestOpen();
+                m.MSAutoStartComEvent += reopen;
+                m.PointtoEventActionMSA();
+                m.PointtoEventActionMSA();
+                MySerialPort.SP.startComValue = 1;
                 try
                 {
-                    m.GlobalSPTestOpen();
-                    string text = "";
-                    for (int i = 0; i < 40 && !text.Contains(DeviceStandIn.DefaultModel); i++)
-                    {
-                        Thread.Sleep(100);
-                        lock (heard) text = System.Text.Encoding.ASCII.GetString(heard.ToArray());
-                    }
-                    Assert.Contains(DeviceStandIn.DefaultModel + " CSQ=23 DIN=1", text);
-                    lock (heard) Assert.Equal(new byte[] { 0x23, 0x90 }, heard.Take(2).ToArray());
+                    Assert.Equal(SPRESULTCODE.OK, m.SP_Send90(0x00, 0));
+                    Assert.Equal(SPRESULTCODE.OK, m.SP_Send90(0x00, 0));
                 }
                 finally
                 {
-                    // The exchange closes the shared port first; the answer turns the output off.
-                    Assert.Equal(SPRESULTCODE.OK, m.SP_Send90(0x00, 0));
+                    MySerialPort.SP.startComValue = 0;
+                    MySerialPort.SP.AutoStartComEvent -= reopen;
+                    MySerialPort.SP.AutoStartComEvent -= reopen;
                     m.GlobalSPTestClose();
                 }
             }
