@@ -279,9 +279,9 @@ namespace Sensor_to_Cloud
             // Language resources are applied first so the index set below selects the localized
             // entry.
             MultiLanguage.LoadLanguage(this, typeof(frm_GPRSsetting));
-            // Setting the index fires SelectedIndexChanged, which clears bit 0 of GprsMode in the
-            // shared settings when the form loads.
-            cmb_GprsSwitch.SelectedIndex = 0;
+            // The page loads when its tab is first shown, which may be after a read has chosen the
+            // protocol; only an empty choice gets the default, so the read value is kept.
+            if (cmb_GprsSwitch.SelectedIndex < 0) cmb_GprsSwitch.SelectedIndex = 0;
         }
 
         /// <summary>
