@@ -22,6 +22,14 @@ namespace Sensor_to_Cloud.Tests
                 Assert.Equal("Pump house", info.DeviceName);
                 Assert.Equal("13800138000", info.LocalPhone);
                 Assert.Equal("4321", info.pin);
+
+                // A letter in the ID shows the error box and keeps the last good value.
+                using (MessageBoxCloser boxes = new MessageBoxCloser())
+                {
+                    page.txt_DevID_Value = "12a";
+                    Assert.Single(boxes.Texts);
+                }
+                Assert.Equal((ushort)1234, Cache.Instance().STC_SysInfo.DeviceId);
             }
         }
 

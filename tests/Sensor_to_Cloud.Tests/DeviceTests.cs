@@ -118,20 +118,28 @@ namespace Sensor_to_Cloud.Tests
         }
 
         [Fact]
-        public void ImportThenRead_ShowsTheEdit()
+        public void ExportEditImportThenRead_ShowsTheEdit()
         {
             using (fx.StartDevice())
+            using (frm_Start start = new frm_Start())
             {
                 MySerialPort m = LoggedIn();
                 Read(m);
-                string file = Path.Combine(fx.Folder, "import.kpc");
-                File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><SensorToCloud>"
-                    + "<DeviceName>Imported</DeviceName><GprsApn>IOTNET</GprsApn></SensorToCloud>");
+                // Export is the main window's XmlWrite (the Export button hands it the chosen file).
+                string file = Path.Combine(fx.Folder, "export.kpc");
+                typeof(frm_Start).GetMethod("XmlWrite", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(start, new object[] { file });
+                System.Xml.Linq.XDocument doc = System.Xml.Linq.XDocument.Load(file);
+                Assert.Equal("1", doc.Root.Element("DeviceId").Value);
+                Assert.Equal("CMNET", doc.Root.Element("GprsApn").Value);
+                doc.Root.Element("DeviceName").Value = "Imported";
+                doc.Root.Element("GprsApn").Value = "IOTNET";
+                doc.Save(file);
                 Assert.Equal(SPRESULTCODE.OK, m.ImportConfiguration(file));
 
                 Cache.SysInfo s = Read(m);
                 Assert.Equal("Imported", s.DeviceName);
                 Assert.Equal("IOTNET", s.GprsApn);
+                Assert.Equal(DeviceStandIn.FactoryVersion, s.version);
             }
         }
 
