@@ -3,7 +3,24 @@
 # Mono's SerialPort needs the LD_PRELOAD library from stubs/device/ptyioctl.c to open a pty.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-mkdir -p stubs/device/bin
-gcc -shared -fPIC -O2 -o stubs/device/bin/ptyioctl.so stubs/device/ptyioctl.c -ldl
-export LD_PRELOAD="$PWD/stubs/device/bin/ptyioctl.so"
-xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/Sensor_to_Cloud.Tests/Sensor_to_Cloud.Tests.csproj "$@"
+if [ "${1:-}" != "--in-xvfb" ]; then
+    mkdir -p stubs/device/bin
+    gcc -shared -fPIC -O2 -o stubs/device/bin/ptyioctl.so stubs/device/ptyioctl.c -ldl
+    # -ac: the tests' X clients need no cookie; -noreset: the server does not restart when the
+    # display check below disconnects. A display that does not answer (status 97) is started
+    # again; Xvfb's and xauth's messages are shown if the run fails.
+    xlog=$(mktemp)
+    for _ in 1 2 3; do
+        status=0
+        xvfb-run -a -e "$xlog" -s "-ac -noreset -screen 0 1280x1024x24" bash "$0" --in-xvfb "$@" || status=$?
+        [ "$status" -eq 97 ] || break
+    done
+    [ "$status" -eq 0 ] || { echo "--- Xvfb log:"; cat "$xlog"; }
+    rm -f "$xlog"
+    exit "$status"
+fi
+shift
+# Mono's WinForms opens the display once, at a test process's first form: wait until it answers.
+for _ in $(seq 50); do xdpyinfo >/dev/null 2>&1 && break; sleep 0.2; done
+xdpyinfo >/dev/null || { echo "display $DISPLAY does not answer" >&2; exit 97; }
+LD_PRELOAD="$PWD/stubs/device/bin/ptyioctl.so" exec dotnet test tests/Sensor_to_Cloud.Tests/Sensor_to_Cloud.Tests.csproj "$@"
