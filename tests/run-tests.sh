@@ -6,13 +6,16 @@ cd "$(dirname "$0")/.."
 if [ "${1:-}" != "--in-xvfb" ]; then
     mkdir -p stubs/device/bin
     gcc -shared -fPIC -O2 -o stubs/device/bin/ptyioctl.so stubs/device/ptyioctl.c -ldl
-    # -ac: the tests' X clients need no cookie; -noreset: the server does not restart when the
-    # display check below disconnects. A display that does not answer (status 97) is started
-    # again; Xvfb's and xauth's messages are shown if the run fails.
+    # xvfb-run -a tries ten display numbers from the first one whose lock file is free, then runs
+    # the command even when no Xvfb started; an X server that another /tmp hides can hold them.
+    # So each try starts at a random number, and a display that does not answer (status 97) is
+    # tried again. -ac: the tests' X clients need no cookie; -noreset: the server does not
+    # restart when the display check below disconnects. Xvfb's messages are shown on failure.
     xlog=$(mktemp)
     for _ in 1 2 3; do
         status=0
-        xvfb-run -a -e "$xlog" -s "-ac -noreset -screen 0 1280x1024x24" bash "$0" --in-xvfb "$@" || status=$?
+        xvfb-run -n $((RANDOM % 9000 + 100)) -a -e "$xlog" -s "-ac -noreset -screen 0 1280x1024x24" \
+            bash "$0" --in-xvfb "$@" || status=$?
         [ "$status" -eq 97 ] || break
     done
     [ "$status" -eq 0 ] || { echo "--- Xvfb log:"; cat "$xlog"; }
