@@ -17,7 +17,8 @@
 set -euo pipefail
 
 if [ -z "${DISPLAY:-}" ]; then
-    exec xvfb-run -a -s "-screen 0 1280x1024x24" bash "$0" "$@"
+    # From a random display number: xvfb-run -a gives up after ten numbers held by servers it cannot see.
+    exec xvfb-run -n $((RANDOM % 9000 + 100)) -a -s "-screen 0 1280x1024x24" bash "$0" "$@"
 fi
 
 ROOT="$(cd "$(dirname "$0")/../.." && pwd)"
