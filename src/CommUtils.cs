@@ -149,6 +149,8 @@ namespace Sensor_to_Cloud
             byte[] bytes = new byte[size];
             //分配结构体大小的内存空间
             IntPtr structPtr = Marshal.AllocHGlobal(size);
+            // Cleared first: Mono leaves a null ByValArray field's bytes as the memory held them.
+            Marshal.Copy(bytes, 0, structPtr, size);
             //将结构体拷到分配好的内存空间
             Marshal.StructureToPtr(structObj, structPtr, false);
             //从内存空间拷到byte数组

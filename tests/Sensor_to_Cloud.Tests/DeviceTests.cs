@@ -118,6 +118,25 @@ namespace Sensor_to_Cloud.Tests
         }
 
         [Fact]
+        public void Write_SendsZerosInEmptyTextFields_WhateverTheMemoryHeldBefore()
+        {
+            // A block of empty texts, as a device with nothing set would give.
+            int size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(Cache.bSysInfo));
+            Cache.Instance().BigEndianBytesToStructSysInfo(new byte[size]);
+            // The same-sized memory has just held other bytes.
+            IntPtr used = System.Runtime.InteropServices.Marshal.AllocHGlobal(size);
+            System.Runtime.InteropServices.Marshal.Copy(Enumerable.Repeat((byte)0xAA, size).ToArray(), 0, used, size);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(used);
+
+            byte[] block = Cache.Instance().StructSysInfoToBigEndianBytes();
+            foreach (string field in new[] { "DeviceName", "Alarmno5", "GprsApn", "MqttUsr", "MqttPath" })
+            {
+                int at = (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(Cache.bSysInfo), field);
+                Assert.All(block.Skip(at).Take(22), b => Assert.Equal(0, b));
+            }
+        }
+
+        [Fact]
         public void ExportEditImportThenRead_ShowsTheEdit()
         {
             using (fx.StartDevice())
