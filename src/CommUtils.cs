@@ -619,8 +619,9 @@ namespace Sensor_to_Cloud
         {
             // Spaces are removed first, so "01 02 0A" and "01020A" give the same bytes.
             hexString = hexString.Replace(" ", "");
+            // An odd last digit is padded with 0 to make the last pair.
             if ((hexString.Length % 2) != 0)
-                hexString += " ";
+                hexString += "0";
             byte[] returnBytes = new byte[hexString.Length / 2];
             for (int i = 0; i < returnBytes.Length; i++)
                 returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);

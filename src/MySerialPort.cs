@@ -255,7 +255,7 @@ namespace Sensor_to_Cloud
             //由PC从设备读数据进行存储
             for (int i = 0; i <= iSize / Sensor_to_Cloud.MySerialPort.SP.iPackageDataMaxLen; i++)     //循环读设备数据
             {
-                ProgressCtrEventArgs eventp = new ProgressCtrEventArgs(i, 6); // 创建一个ProgressCtrEventArgs对象，以传递进度条的值，第二个参数为进度条最大值
+                ProgressCtrEventArgs eventp = new ProgressCtrEventArgs(i, iSize / Sensor_to_Cloud.MySerialPort.SP.iPackageDataMaxLen + 1); // 创建一个ProgressCtrEventArgs对象，以传递进度条的值，第二个参数为进度条最大值（与循环次数相同）
                 OnBoiled(eventp); // 使用特定参数自定义事件
                 byte[] bOutbData0x83;
                 int iOutLen;

@@ -139,6 +139,7 @@ namespace Sensor_to_Cloud
 
             sp_Global.PortName = _PortName;
             sp_Global.BaudRate = _PortBaud;
+            sp_Global.Parity = _parity;
             sp_Global.DataBits = 8;
 
             SerialPortEventArgs eventArgs = new SerialPortEventArgs();
@@ -227,12 +228,20 @@ namespace Sensor_to_Cloud
                 CommUtils.S2C_Logger("写入串口Write：");
                 CommUtils.S2C_Logger(CommUtils.Bytes2HexStr(bSendCmdXOR,bSendCmdXOR.Length));
             }
+            // The reply handler is attached before the write, so a quick reply is not missed.
+            oMySerialPort.DataReceived += new SerialDataReceivedEventHandler(sp_DataReceived);
             // Writes the original length plus one, which is the whole frame including the appended
-            // checksum.
-            oMySerialPort.Write(bSendCmdXOR, 0, iSendCount + 1);
+            // checksum. A failed write closes the port before the error goes on to the caller.
+            try
+            {
+                oMySerialPort.Write(bSendCmdXOR, 0, iSendCount + 1);
+            }
+            catch
+            {
+                oMySerialPort.Close();
+                throw;
+            }
 
-        
-                oMySerialPort.DataReceived += new SerialDataReceivedEventHandler(sp_DataReceived);
 
                 // Timeout timer
                 System.Timers.Timer MyTimer = new System.Timers.Timer(_Timeout);
@@ -322,11 +331,12 @@ namespace Sensor_to_Cloud
                 byte[] barray = new byte[iDataLen];
                 try
                 {
-                    // If the read throws, the zero-filled buffer is still passed on to listeners.
+                    // If the read throws, nothing is passed on to listeners.
                     sp_Global.Read(barray, 0, iDataLen);
                 }
                 catch (Exception ex)
                 {
+                    return;
                 }
 
                 SerialPortEventArgs eventArgs = new SerialPortEventArgs();

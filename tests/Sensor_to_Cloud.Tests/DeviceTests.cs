@@ -230,6 +230,25 @@ namespace Sensor_to_Cloud.Tests
         }
 
         [Fact]
+        public void HeldPort_OpensWithTheParitySet()
+        {
+            MySerialPort m = new MySerialPort(fx.ProgramPort, 115200, System.IO.Ports.Parity.Even, 1500);
+            try
+            {
+                m.GlobalSPTestOpen();
+                System.IO.Ports.SerialPort held = (System.IO.Ports.SerialPort)typeof(MySerialPortComm).GetField("sp_Global", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(MySerialPort.SP);
+                // Mono's open of a pty refuses even parity ("Invalid argument"); the setting is
+                // what counts here.
+                Assert.Equal(System.IO.Ports.Parity.Even, held.Parity);
+            }
+            finally
+            {
+                MySerialPort.SP.Parity = System.IO.Ports.Parity.None;
+                m.GlobalSPTestClose();
+            }
+        }
+
+        [Fact]
         public void HeldPortReopenedByTwoListeners_ExchangeStillAnswers()
         {
             // Each Connect of the main window adds one more listener that reopens the shared port
