@@ -106,12 +106,17 @@ namespace Sensor_to_Cloud
         public void ChangeStatus(Cache.SysInfo SysInfo4Show)
         {
             // An "N" in the seventh character of the model means no cellular module, so the SIM
-            // number and PIN boxes are turned off. Substring throws if the model is shorter than
-            // seven characters.
+            // number and PIN boxes are turned off; any other model turns them on again. Substring
+            // throws if the model is shorter than seven characters.
             if (SysInfo4Show.model.Substring(6, 1) == "N") // ---N 无
             {
                 this.txt_SimCardNum.Enabled = false;
                 this.txt_PIN.Enabled = false;
+            }
+            else
+            {
+                this.txt_SimCardNum.Enabled = true;
+                this.txt_PIN.Enabled = true;
             }
         }
 

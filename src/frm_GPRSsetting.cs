@@ -322,6 +322,27 @@ namespace Sensor_to_Cloud
                 cmb_GprsSwitch.Items.RemoveAt(1);
                 cmb_GprsSwitch.Items.Insert(1, "1：UDP");
             }
+            else
+            {
+                // A model with cellular turns them on again; the MQTT boxes follow
+                // GrayMQTTZone/EnableMQTTZone.
+                txt_2SeverIP_Dns.Enabled = true;
+                txt_TcpPort2.Enabled = true;
+                txt_SevResDatapack.Enabled = true;
+                txt_SpackSeveroff.Enabled = true;
+                txt_ShpackInterval.Enabled = true;
+                txt_SenHpacktSever.Enabled = true;
+                txt_HpackSevrespon.Enabled = true;
+                txt_SevNoRescnt.Enabled = true;
+                txt_GprsFreeOffline.Enabled = true;
+                txt_IntervalReconnection.Enabled = true;
+                cmb_RegPackTrans.Enabled = true;
+
+                cmb_Enicode2.Enabled = true;
+                cmb_Enicode3.Enabled = true;
+                cmb_Enicode4.Enabled = true;
+                cmb_Enicode5.Enabled = true;
+            }
         }
 
         private void frm_GPRSsetting_Paint(object sender, PaintEventArgs e)
@@ -359,9 +380,9 @@ namespace Sensor_to_Cloud
         {
             if (txt_TcpPort1.Text == "")
                 return;
-            // KeyPress blocks non-digits, but pasted text still reaches here, and int.Parse throws
-            // FormatException on it. Ten or more digits overflow int and throw OverflowException.
-            if (int.Parse(txt_TcpPort1.Text) > 65535)
+            // KeyPress blocks non-digits, but pasted text still reaches here: text that is not a
+            // number from 0 to 65535 gets the message and the last port is kept.
+            if (!ushort.TryParse(txt_TcpPort1.Text, out _))
             {
                 if (CommUtils.gLang == "CN")
                 { MessageBox.Show("端口号1最大为65535"); }
@@ -391,7 +412,7 @@ namespace Sensor_to_Cloud
         {
             if (txt_TcpPort2.Text == "")
                 return;
-            if (int.Parse(txt_TcpPort2.Text) > 65535)
+            if (!ushort.TryParse(txt_TcpPort2.Text, out _))
             {
                 if (CommUtils.gLang == "CN")
                 { MessageBox.Show("端口号2最大为65535"); }
@@ -414,16 +435,22 @@ namespace Sensor_to_Cloud
         }
 
         /// <summary>
-        /// Maps the chosen index to bits of GprsMode. Index 0 clears only bit 0 and leaves bits 1
-        /// to 7 as they were; indexes 1 to 4 rewrite all eight bits. Example: index 2 sets bits 0
-        /// and 7 and clears the rest, so a byte value would be 0x81; index 3 sets bits 1 and 7,
-        /// giving 0x82.
+        /// Maps the chosen index to bits of GprsMode; every index rewrites all eight bits.
+        /// Example: index 0 clears them all (0x00); index 2 sets bits 0 and 7 and clears the rest,
+        /// so a byte value would be 0x81; index 3 sets bits 1 and 7, giving 0x82.
         /// </summary>
         private void cmb_GprsSwitch_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmb_GprsSwitch.SelectedIndex == 0)
             {
                 CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 0, 0);
+                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 1, 0);
+                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 2, 0);
+                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 3, 0);
+                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 4, 0);
+                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 5, 0);
+                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 6, 0);
+                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 7, 0);
             }
             else if (1 == cmb_GprsSwitch.SelectedIndex)
             {
@@ -530,11 +557,9 @@ namespace Sensor_to_Cloud
         {
             if (txt_ShpackInterval.Text == "")
                 return;
-            // TextControl only warns for negative numbers, which digit-only input cannot produce;
-            // it does not enforce the 1 to 9999 range shown in its message.
-            TextControl(txt_ShpackInterval.Text, "有效值为1~9999", "Effective range 1~9999");
-            // Convert.ToUInt16 throws OverflowException above 65535. Zero and values from 10000 to
-            // 65535 are stored without complaint.
+            // Text that is not a number from 1 to 9999 gets the message and is not stored.
+            if (!TextControl(txt_ShpackInterval.Text, 1, 9999, "有效值为1~9999", "Effective range 1~9999"))
+                return;
             STC_Cache.STC_SysInfo.GprsHeartBeat = Convert.ToUInt16(txt_ShpackInterval.Text);
         }
 
@@ -553,9 +578,9 @@ namespace Sensor_to_Cloud
         {
             if (txt_SevNoRescnt.Text == "")
                 return;
-            TextControl(txt_SevNoRescnt.Text, "有效值为1~9", "Effective range 1~9");
-            // Convert.ToInt16 throws above 32767. The byte cast keeps only the low 8 bits, so 300
-            // is stored as 44 (300 - 256). Zero is stored as 0.
+            // Only 1 to 9 is stored, so the byte cast below keeps the whole value.
+            if (!TextControl(txt_SevNoRescnt.Text, 1, 9, "有效值为1~9", "Effective range 1~9"))
+                return;
             STC_Cache.STC_SysInfo.GprsRetryCnt = (byte)(Convert.ToInt16(txt_SevNoRescnt.Text));
         }
 
@@ -574,7 +599,9 @@ namespace Sensor_to_Cloud
         {
             if (txt_GprsFreeOffline.Text == "")
                 return;
-            TextControl(txt_GprsFreeOffline.Text, "有效值为1~9999", "Effective range 1~9999");
+            // 0 is kept as a valid value: it means always online (see below).
+            if (!TextControl(txt_GprsFreeOffline.Text, 0, 9999, "有效值为0~9999", "Effective range 0~9999"))
+                return;
             // The value is stored before the mode is derived from it, so GprsOnlineMode always
             // matches the stored GprsFreeOffline.
             STC_Cache.STC_SysInfo.GprsFreeOffline = Convert.ToUInt16(txt_GprsFreeOffline.Text);
@@ -599,9 +626,9 @@ namespace Sensor_to_Cloud
         {
             if (txt_GprsDownTime.Text == "")
                 return;
-            // Same rule as the port fields: values above 65535 are reported and the previous
-            // GprsNoDat is kept.
-            if (int.Parse(txt_GprsDownTime.Text) > 65535)
+            // Same rule as the port fields: text that is not a number up to 65535 is reported and
+            // the previous GprsNoDat is kept.
+            if (!ushort.TryParse(txt_GprsDownTime.Text, out _))
             {
                 if (CommUtils.gLang == "CN")
                 { MessageBox.Show("下线重连时间最大为65535s"); }
@@ -682,18 +709,20 @@ namespace Sensor_to_Cloud
         #endregion
 
         /// <summary>
-        /// Shows the localized message only when the parsed value is negative. Throws
-        /// FormatException on empty or non-numeric text, so callers check for empty text first.
+        /// Shows the localized message and returns false when the text is not a whole number from
+        /// iMin to iMax, so the caller keeps the last value. Callers check for empty text first.
         /// </summary>
-        private void TextControl(string TextDisplay, string CH, string EN)
+        private bool TextControl(string TextDisplay, int iMin, int iMax, string CH, string EN)
         {
-            if (Int32.Parse(TextDisplay) < 0)
+            if (!Int32.TryParse(TextDisplay, out int iValue) || iValue < iMin || iValue > iMax)
             {
                 if (CommUtils.gLang == "CN")
                 { MessageBox.Show(CH); ; }
                 else
                 { MessageBox.Show(EN); }
+                return false;
             }
+            return true;
         }
 
         private void label211_Click(object sender, EventArgs e)
@@ -805,9 +834,10 @@ namespace Sensor_to_Cloud
         {
             if (txt_UploadDataInterval.Text == "")
                 return;
-            // The limit is 86400, the number of seconds in one day. The message text refers to a
-            // device ID although the value is the upload interval.
-            if (int.Parse(txt_UploadDataInterval.Text) > 86400)
+            // The limit is 86400, the number of seconds in one day; text that is not such a number
+            // gets the message too. The message text refers to a device ID although the value is
+            // the upload interval.
+            if (!uint.TryParse(txt_UploadDataInterval.Text, out uint uSec) || uSec > 86400)
             {
                 if (CommUtils.gLang == "CN")
                 { MessageBox.Show("设备ID最大为86400"); }

@@ -105,14 +105,21 @@ namespace Sensor_to_Cloud
         public void ChangeStatus(Cache.SysInfo SysInfo4Show)
         {
             // Throws if model is shorter than 7 characters. An "N" in the seventh character
-            // disables the SMS boxes and the recover check box; nothing re-enables them on this
-            // instance.
+            // disables the SMS boxes and the recover check box; any other model enables them
+            // again.
             if (SysInfo4Show.model.Substring(6, 1) == "N")
             {
                 chk_AinRecover.Enabled = false;
                 txt_AinHlSMS.Enabled = false;
                 txt_AinLlSMS.Enabled = false;
                 txt_AinReSMS.Enabled = false;
+            }
+            else
+            {
+                chk_AinRecover.Enabled = true;
+                txt_AinHlSMS.Enabled = true;
+                txt_AinLlSMS.Enabled = true;
+                txt_AinReSMS.Enabled = true;
             }
         }
 

@@ -121,12 +121,19 @@ namespace Sensor_to_Cloud
         public void ChangeStaus(Cache.SysInfo SysInfo4Show)
         {
             // The seventh character of the model string decides this. "N" turns off the SMS and
-            // recovery controls. Substring throws if the model is shorter than seven characters.
+            // recovery controls, and any other model turns them on again. Substring throws if the
+            // model is shorter than seven characters.
             if (SysInfo4Show.model.Substring(6, 1) == "N") // DIR---N 无
             {
                 this.chk_DinRecover.Enabled = false;
                 this.txt_DinSMS.Enabled = false;
                 this.txt_DinReSMS.Enabled = false;
+            }
+            else
+            {
+                this.chk_DinRecover.Enabled = true;
+                this.txt_DinSMS.Enabled = true;
+                this.txt_DinReSMS.Enabled = true;
             }
         }
 
@@ -301,13 +308,25 @@ namespace Sensor_to_Cloud
         /// </summary>
         private void btn_ReadDINState_Click(object sender, EventArgs e)
         {
-            // Each click creates a new port object, and the reply is used without checking
-            // resultCode.
+            // Each click creates a new port object; a failed exchange is shown and nothing is read
+            // from its empty reply.
             cMySP = new MySerialPort();
             SPRESULTCODE resultCode = SPRESULTCODE.UnknownError;
             structPackage rcvStPack;
 
             resultCode = cMySP.SP_Send05(out rcvStPack);
+            if (resultCode != SPRESULTCODE.OK)
+            {
+                if (CommUtils.gLang == "EN")
+                {
+                    MessageBox.Show("Get Current Data Failed, ERROR Code:[" + resultCode + "]");
+                }
+                else
+                {
+                    MessageBox.Show("读取当前数据失败，响应码[" + resultCode + "]");
+                }
+                return;
+            }
 
             //DIN信息
             Byte[] bPackageExPara = new byte[16];
@@ -411,8 +430,20 @@ namespace Sensor_to_Cloud
             structPackage rcvStPack;
 
             // The count is read from the same reply as the input state, taking offsets 38–41
-            // instead of 38–39.
+            // instead of 38–39. A failed exchange is shown and the count box is left as it was.
             resultCode = cMySP.SP_Send05(out rcvStPack);
+            if (resultCode != SPRESULTCODE.OK)
+            {
+                if (CommUtils.gLang == "EN")
+                {
+                    MessageBox.Show("Get Current Data Failed, ERROR Code:[" + resultCode + "]");
+                }
+                else
+                {
+                    MessageBox.Show("读取当前数据失败，响应码[" + resultCode + "]");
+                }
+                return;
+            }
             string TempValue = "";
             for (int i = 0; i < 4; i++)
             {
@@ -434,9 +465,21 @@ namespace Sensor_to_Cloud
             cMySP = new MySerialPort();
             SPRESULTCODE resultCode = SPRESULTCODE.UnknownError;
             structPackage rcvStPack;
-            // This asks the device to clear its count. The displayed count is emptied whatever the
-            // reply is.
+            // This asks the device to clear its count. The displayed count is emptied only when
+            // the device has done it.
             resultCode = cMySP.SP_Send06(out rcvStPack);
+            if (resultCode != SPRESULTCODE.OK)
+            {
+                if (CommUtils.gLang == "EN")
+                {
+                    MessageBox.Show("Clear Count Failed, ERROR Code:[" + resultCode + "]");
+                }
+                else
+                {
+                    MessageBox.Show("清除计数失败，响应码[" + resultCode + "]");
+                }
+                return;
+            }
             textCountValue.Clear();
         }
 
@@ -468,9 +511,16 @@ namespace Sensor_to_Cloud
             {
                 return;
             }
-            // The value must fit a UInt32. Empty text returns early and keeps the previous
-            // threshold.
-            STC_Cache.STC_SysInfo .WarmInterval  =Convert.ToUInt32(textINtervalValue.Text.Trim());
+            // The value must fit a UInt32. Empty text returns early, and bad text shows the error;
+            // both keep the previous threshold.
+            try
+            {
+                STC_Cache.STC_SysInfo .WarmInterval  =Convert.ToUInt32(textINtervalValue.Text.Trim());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "ERROR");
+            }
         }
 
         private void textSumValue_TextChanged(object sender, EventArgs e)
@@ -480,9 +530,16 @@ namespace Sensor_to_Cloud
             {
                 return;
             }
-            // The value must fit a UInt32. Empty text returns early and keeps the previous
-            // threshold.
-            STC_Cache.STC_SysInfo.WarmSum = Convert.ToUInt32(textSumValue.Text.Trim());
+            // The value must fit a UInt32. Empty text returns early, and bad text shows the error;
+            // both keep the previous threshold.
+            try
+            {
+                STC_Cache.STC_SysInfo.WarmSum = Convert.ToUInt32(textSumValue.Text.Trim());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "ERROR");
+            }
         }
 
 

@@ -91,14 +91,21 @@ namespace Sensor_to_Cloud
         public void ChangeStatus(Cache.SysInfo SysInfo4Show)
         {
             // Throws if model is shorter than 7 characters. An "N" in the seventh character
-            // disables the SMS boxes and the recover check box; nothing re-enables them on this
-            // instance.
+            // disables the SMS boxes and the recover check box; any other model enables them
+            // again.
             if (SysInfo4Show.model.Substring(6, 1) == "N")
             {
                 chk_Ds18Recover.Enabled = false;
                 txt_Ds18HlSMS.Enabled = false;
                 txt_Ds18LlSMS.Enabled = false;
                 txt_Ds18ReSMS.Enabled = false;
+            }
+            else
+            {
+                chk_Ds18Recover.Enabled = true;
+                txt_Ds18HlSMS.Enabled = true;
+                txt_Ds18LlSMS.Enabled = true;
+                txt_Ds18ReSMS.Enabled = true;
             }
         }
 

@@ -356,72 +356,70 @@ namespace Sensor_to_Cloud
         public void ChangeStatus(Cache.SysInfo SysInfo4Show)
         {
             // The seventh character of the model string decides this, as on the other pages.
-            // "N" (no cellular: no SMS, no calls) disables every number box and check box.
-            // Nothing re-enables them, like the other pages. Substring throws if the model is
-            // shorter than seven characters.
-            if (SysInfo4Show.model.Substring(6, 1) == "N") // DIR---N 无
-            {
-                txt_UsrTel1.Enabled = false;
-                chk_Alarm1.Enabled = false;
-                chk_Tim1.Enabled = false;
-                chk_lowsignal1.Enabled = false;
-                chk_gprsFail1.Enabled = false;
-                chk_call1.Enabled = false;
-                txt_UsrTel2.Enabled = false;
-                chk_Alarm2.Enabled = false;
-                chk_Tim2.Enabled = false;
-                chk_lowsignal2.Enabled = false;
-                chk_gprsFail2.Enabled = false;
-                chk_call2.Enabled = false;
-                txt_UsrTel3.Enabled = false;
-                chk_Alarm3.Enabled = false;
-                chk_Tim3.Enabled = false;
-                chk_lowsignal3.Enabled = false;
-                chk_gprsFail3.Enabled = false;
-                chk_call3.Enabled = false;
-                txt_UsrTel4.Enabled = false;
-                chk_Alarm4.Enabled = false;
-                chk_Tim4.Enabled = false;
-                chk_lowsignal4.Enabled = false;
-                chk_gprsFail4.Enabled = false;
-                chk_call4.Enabled = false;
-                txt_UsrTel5.Enabled = false;
-                chk_Alarm5.Enabled = false;
-                chk_Tim5.Enabled = false;
-                chk_lowsignal5.Enabled = false;
-                chk_gprsFail5.Enabled = false;
-                chk_call5.Enabled = false;
-                txt_UsrTel6.Enabled = false;
-                chk_Alarm6.Enabled = false;
-                chk_Tim6.Enabled = false;
-                chk_lowsignal6.Enabled = false;
-                chk_gprsFail6.Enabled = false;
-                chk_call6.Enabled = false;
-                txt_UsrTel7.Enabled = false;
-                chk_Alarm7.Enabled = false;
-                chk_Tim7.Enabled = false;
-                chk_lowsignal7.Enabled = false;
-                chk_gprsFail7.Enabled = false;
-                chk_call7.Enabled = false;
-                txt_UsrTel8.Enabled = false;
-                chk_Alarm8.Enabled = false;
-                chk_Tim8.Enabled = false;
-                chk_lowsignal8.Enabled = false;
-                chk_gprsFail8.Enabled = false;
-                chk_call8.Enabled = false;
-                txt_UsrTel9.Enabled = false;
-                chk_Alarm9.Enabled = false;
-                chk_Tim9.Enabled = false;
-                chk_lowsignal9.Enabled = false;
-                chk_gprsFail9.Enabled = false;
-                chk_call9.Enabled = false;
-                txt_UsrTel10.Enabled = false;
-                chk_Alarm10.Enabled = false;
-                chk_Tim10.Enabled = false;
-                chk_lowsignal10.Enabled = false;
-                chk_gprsFail10.Enabled = false;
-                chk_call10.Enabled = false;
-            }
+            // "N" (no cellular: no SMS, no calls) disables every number box and check box; any
+            // other model enables them again. Substring throws if the model is shorter than seven
+            // characters.
+            bool bEnable = (SysInfo4Show.model.Substring(6, 1) != "N"); // DIR---N 无
+            txt_UsrTel1.Enabled = bEnable;
+            chk_Alarm1.Enabled = bEnable;
+            chk_Tim1.Enabled = bEnable;
+            chk_lowsignal1.Enabled = bEnable;
+            chk_gprsFail1.Enabled = bEnable;
+            chk_call1.Enabled = bEnable;
+            txt_UsrTel2.Enabled = bEnable;
+            chk_Alarm2.Enabled = bEnable;
+            chk_Tim2.Enabled = bEnable;
+            chk_lowsignal2.Enabled = bEnable;
+            chk_gprsFail2.Enabled = bEnable;
+            chk_call2.Enabled = bEnable;
+            txt_UsrTel3.Enabled = bEnable;
+            chk_Alarm3.Enabled = bEnable;
+            chk_Tim3.Enabled = bEnable;
+            chk_lowsignal3.Enabled = bEnable;
+            chk_gprsFail3.Enabled = bEnable;
+            chk_call3.Enabled = bEnable;
+            txt_UsrTel4.Enabled = bEnable;
+            chk_Alarm4.Enabled = bEnable;
+            chk_Tim4.Enabled = bEnable;
+            chk_lowsignal4.Enabled = bEnable;
+            chk_gprsFail4.Enabled = bEnable;
+            chk_call4.Enabled = bEnable;
+            txt_UsrTel5.Enabled = bEnable;
+            chk_Alarm5.Enabled = bEnable;
+            chk_Tim5.Enabled = bEnable;
+            chk_lowsignal5.Enabled = bEnable;
+            chk_gprsFail5.Enabled = bEnable;
+            chk_call5.Enabled = bEnable;
+            txt_UsrTel6.Enabled = bEnable;
+            chk_Alarm6.Enabled = bEnable;
+            chk_Tim6.Enabled = bEnable;
+            chk_lowsignal6.Enabled = bEnable;
+            chk_gprsFail6.Enabled = bEnable;
+            chk_call6.Enabled = bEnable;
+            txt_UsrTel7.Enabled = bEnable;
+            chk_Alarm7.Enabled = bEnable;
+            chk_Tim7.Enabled = bEnable;
+            chk_lowsignal7.Enabled = bEnable;
+            chk_gprsFail7.Enabled = bEnable;
+            chk_call7.Enabled = bEnable;
+            txt_UsrTel8.Enabled = bEnable;
+            chk_Alarm8.Enabled = bEnable;
+            chk_Tim8.Enabled = bEnable;
+            chk_lowsignal8.Enabled = bEnable;
+            chk_gprsFail8.Enabled = bEnable;
+            chk_call8.Enabled = bEnable;
+            txt_UsrTel9.Enabled = bEnable;
+            chk_Alarm9.Enabled = bEnable;
+            chk_Tim9.Enabled = bEnable;
+            chk_lowsignal9.Enabled = bEnable;
+            chk_gprsFail9.Enabled = bEnable;
+            chk_call9.Enabled = bEnable;
+            txt_UsrTel10.Enabled = bEnable;
+            chk_Alarm10.Enabled = bEnable;
+            chk_Tim10.Enabled = bEnable;
+            chk_lowsignal10.Enabled = bEnable;
+            chk_gprsFail10.Enabled = bEnable;
+            chk_call10.Enabled = bEnable;
         }
 
         /// <summary>

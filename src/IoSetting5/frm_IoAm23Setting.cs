@@ -284,8 +284,8 @@ namespace Sensor_to_Cloud.IoSetting5
         {
 
             // Throws if model is shorter than 7 characters. An "N" in the seventh character
-            // disables every SMS text box and both recover check boxes; nothing here re-enables
-            // them, so once disabled they stay disabled on this form instance.
+            // disables every SMS text box and both recover check boxes; any other model enables
+            // them again, so a later device with SMS can set them on this form instance.
             if (SysInfo4Show.model.Substring(6, 1) == "N")
             {
                 chk_Am23TRecover.Enabled = false;
@@ -296,6 +296,17 @@ namespace Sensor_to_Cloud.IoSetting5
                 txt_Am23HHlSMS.Enabled = false;
                 txt_Am23HLlSMS.Enabled = false;
                 txt_Am23HReSMS.Enabled = false;
+            }
+            else
+            {
+                chk_Am23TRecover.Enabled = true;
+                chk_Am23HRecover.Enabled = true;
+                txt_Am23THlSMS.Enabled = true;
+                txt_Am23TLlSMS.Enabled = true;
+                txt_Am23TReSMS.Enabled = true;
+                txt_Am23HHlSMS.Enabled = true;
+                txt_Am23HLlSMS.Enabled = true;
+                txt_Am23HReSMS.Enabled = true;
             }
         }
 

@@ -47,6 +47,11 @@ namespace Sensor_to_Cloud.Tests
                 Assert.True(cellular.Controls["txt_PIN"].Enabled);
                 Assert.False(noCellular.Controls["txt_SimCardNum"].Enabled);
                 Assert.False(noCellular.Controls["txt_PIN"].Enabled);
+
+                // The next device read on the same page has cellular.
+                noCellular.ChangeStatus(new Cache.SysInfo { model = "IOT10NT" });
+                Assert.True(noCellular.Controls["txt_SimCardNum"].Enabled);
+                Assert.True(noCellular.Controls["txt_PIN"].Enabled);
             }
         }
     }

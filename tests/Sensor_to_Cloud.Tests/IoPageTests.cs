@@ -1,12 +1,12 @@
 using Sensor_to_Cloud;
+using Sensor_to_Cloud.IoSetting5;
 using Xunit;
 
 namespace Sensor_to_Cloud.Tests
 {
     /// <summary>
     /// The analog input, temperature probe and RS-485 pages write straight into
-    /// Cache.Instance().STC_SysInfo. Bad numbers show a MessageBox, so those paths are not run
-    /// here.
+    /// Cache.Instance().STC_SysInfo. Bad numbers show a MessageBox, which MessageBoxCloser closes.
     /// </summary>
     public class IoPageTests
     {
@@ -75,20 +75,52 @@ namespace Sensor_to_Cloud.Tests
         }
 
         [Fact]
-        public void ChangeStatus_with_N_disables_sms_boxes_and_recover()
+        public void ChangeStatus_with_N_disables_sms_boxes_and_recover_and_a_model_with_sms_enables_them_again()
         {
-            var info = new Cache.SysInfo { model = "XXXXXAN" };
+            var info = new Cache.SysInfo();
             using (var ain = new frm_IoAinSetting())
             using (var ds = new frm_IoDs18Setting())
+            using (var din = new frm_IoDinSetting())
+            using (var am23 = new frm_IoAm23Setting())
             {
-                ain.ChangeStatus(info);
-                ds.ChangeStatus(info);
-                foreach (var name in new[] { "chk_AinRecover", "txt_AinHlSMS", "txt_AinLlSMS", "txt_AinReSMS" })
-                    Assert.False(ain.Controls.Find(name, false)[0].Enabled, name);
-                foreach (var name in new[] { "chk_Ds18Recover", "txt_Ds18HlSMS", "txt_Ds18LlSMS", "txt_Ds18ReSMS" })
-                    Assert.False(ds.Controls.Find(name, false)[0].Enabled, name);
-                Assert.True(ain.Controls.Find("txt_AinHighLim", false)[0].Enabled);
+                var boxes = new System.Collections.Generic.Dictionary<System.Windows.Forms.Form, string[]>
+                {
+                    { ain, new[] { "chk_AinRecover", "txt_AinHlSMS", "txt_AinLlSMS", "txt_AinReSMS" } },
+                    { ds, new[] { "chk_Ds18Recover", "txt_Ds18HlSMS", "txt_Ds18LlSMS", "txt_Ds18ReSMS" } },
+                    { din, new[] { "chk_DinRecover", "txt_DinSMS", "txt_DinReSMS" } },
+                    { am23, new[] { "chk_Am23TRecover", "chk_Am23HRecover", "txt_Am23THlSMS", "txt_Am23TLlSMS", "txt_Am23TReSMS", "txt_Am23HHlSMS", "txt_Am23HLlSMS", "txt_Am23HReSMS" } },
+                };
+                // A model without SMS ("N" at index 6), then the next device read on the same pages,
+                // which has SMS.
+                foreach (var model in new[] { "XXXXXAN", "XXXXXAGT" })
+                {
+                    info.model = model;
+                    ain.ChangeStatus(info);
+                    ds.ChangeStatus(info);
+                    din.ChangeStaus(info);
+                    am23.ChangeStatus(info);
+                    foreach (var page in boxes)
+                        foreach (var name in page.Value)
+                            Assert.True((model[6] != 'N') == page.Key.Controls.Find(name, true)[0].Enabled, model + " " + name);
+                    Assert.True(ain.Controls.Find("txt_AinHighLim", false)[0].Enabled);
+                }
             }
+        }
+
+        [Fact]
+        public void Din_counting_thresholds_show_the_error_for_bad_text_and_keep_the_last_value()
+        {
+            using (var page = new frm_IoDinSetting())
+            using (var messages = new MessageBoxCloser())
+            {
+                page.txt_INterval_Value = "120";
+                page.txt_Sum_Value = "5000";
+                page.txt_INterval_Value = "12a";
+                page.txt_Sum_Value = "99999999999";
+                Assert.Equal(2, messages.Texts.Count);
+            }
+            Assert.Equal(120u, C.STC_SysInfo.WarmInterval);
+            Assert.Equal(5000u, C.STC_SysInfo.WarmSum);
         }
 
         [Fact]

@@ -92,6 +92,17 @@ namespace Sensor_to_Cloud.Tests
                         Assert.False(IsEnabled(noCell, c + n), c + n);
                     }
                 }
+
+                // The next device read on the same page has cellular.
+                noCell.ChangeStatus(new Cache.SysInfo { model = "IOT10DGT" });
+                for (int n = 1; n <= 10; n++)
+                {
+                    Assert.True(IsEnabled(noCell, "txt_UsrTel" + n));
+                    foreach (string c in Columns)
+                    {
+                        Assert.True(IsEnabled(noCell, c + n), c + n);
+                    }
+                }
             }
         }
 
