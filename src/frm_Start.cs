@@ -682,12 +682,14 @@ namespace Sensor_to_Cloud
                 // check above guarantees there are at least four.
                 iRet = m_SerialPort.SP_Send01(txt_Password.Text.Trim().Substring(0, 4));
                 // After the password is accepted, the config-read flag is reset. Export and import
-                // stay blocked until a new read succeeds.
+                // stay blocked until a new read succeeds. The factory reset button checks
+                // m_bIsConnection, so it is set only here.
                 if (iRet == SPRESULTCODE.OK)
                 {
                     //连接密码检查过了，他就已经上拉到控制的状态了
                     CommUtils.gIsReadConfig = false;
                     CommUtils.gIsLogin = true;
+                    m_bIsConnection = true;
 
                     if (cmb_Language.SelectedItem.ToString() == "中文")
                     {
@@ -708,9 +710,6 @@ namespace Sensor_to_Cloud
                     MessageBox.Show("ERROR[" + iRet + "]");
                 }
                 btn.Enabled = true;
-                // m_bIsConnection becomes true after any attempt that passed the length check. The
-                // factory reset button checks this flag rather than gIsLogin.
-                m_bIsConnection = true;
 
             }
 
@@ -919,7 +918,8 @@ namespace Sensor_to_Cloud
         }    
 
         /// <summary>
-        /// Runs on a worker thread started by the read buttons. It blocks on the serial exchange,
+        /// Runs on the UI thread: the read button's thread hands it over through
+        /// ImitationContinueRead_re and waits. It blocks on the serial exchange,
         /// fills every settings page from the cached SysInfo and sets gIsReadConfig only on
         /// success. Export and import depend on that flag.
         /// </summary>
@@ -1034,11 +1034,13 @@ namespace Sensor_to_Cloud
                 structPackage pk;
               
                 iR = m_SerialPort.SP_Send05(out pk);
-              
+                // A failed status query has no payload: the status boxes keep their text.
+                if (iR == SPRESULTCODE.OK)
+                {
                   // The SP_Send05 payload has a fixed layout. Bytes 0 to 15 are the IMEI and bytes
                   // 16 to 36 are the SIM CCID, both ASCII. Byte 37 is the signal value, and bytes
                   // 38 to 39 and 40 to 41 are two 2-byte fields. The payload must be at least 42
-                  // bytes long. The result code iR is not checked before indexing.
+                  // bytes long.
                   byte[] IMEI = new byte[16];
                   byte[] SIM_CCID = new byte[21];
                   byte GSM_SIGNAL;
@@ -1062,11 +1064,12 @@ namespace Sensor_to_Cloud
                       VolPower[i - 40] = pk.bPackageData[i];
                   }
 
-                IB_.gFrm_BasicSetting.txt_GsmSigVal_Value = GSM_SIGNAL.ToString();
-                // The ASCII decode keeps any padding bytes in the 16-byte IMEI and 21-byte CCID
-                // fields, because no trimming is done here.
-                IB_.gFrm_BasicSetting.txt_IMEI_Value = System.Text.Encoding.ASCII.GetString(IMEI);
-                IB_.gFrm_BasicSetting.txt_SimCode_Value = System.Text.Encoding.ASCII.GetString(SIM_CCID);                        
+                  IB_.gFrm_BasicSetting.txt_GsmSigVal_Value = GSM_SIGNAL.ToString();
+                  // The ASCII decode keeps any padding bytes in the 16-byte IMEI and 21-byte CCID
+                  // fields, because no trimming is done here.
+                  IB_.gFrm_BasicSetting.txt_IMEI_Value = System.Text.Encoding.ASCII.GetString(IMEI);
+                  IB_.gFrm_BasicSetting.txt_SimCode_Value = System.Text.Encoding.ASCII.GetString(SIM_CCID);
+                }
                 fn.txt_UsrTel1_Value = SysInfo4Show.Alarmno1;
                 fn.txt_UsrTel2_Value = SysInfo4Show.Alarmno2;
                 fn.txt_UsrTel3_Value = SysInfo4Show.Alarmno3;
@@ -1268,7 +1271,7 @@ namespace Sensor_to_Cloud
 
                 // The I/O letter is kept in m_sModel. Import accepts only the letters handled in
                 // the branches below. show() swaps the I/O tab to the matching page through
-                // Invoke, because this method runs on a worker thread.
+                // Invoke, which also works from a worker thread.
                 m_sModel = SysInfo4Show.model.Substring(5, 1);
                 show(m_sModel);
 
@@ -1569,8 +1572,10 @@ namespace Sensor_to_Cloud
                 structPackage pk;
  
                 iR = m_SerialPort.SP_Send05(out pk);
-
-                    // Same fixed 42-byte layout as in the worker-thread read: IMEI at 0 to 15,
+                // A failed status query has no payload: the status boxes keep their text.
+                if (iR == SPRESULTCODE.OK)
+                {
+                    // Same fixed 42-byte layout as in the other read: IMEI at 0 to 15,
                     // CCID at 16 to 36, signal at 37, then two 2-byte fields.
                     byte[] IMEI = new byte[16];
                     byte[] SIM_CCID = new byte[21];
@@ -1602,7 +1607,7 @@ namespace Sensor_to_Cloud
                     IB_.gFrm_BasicSetting.txt_GsmSigVal_Value = GSM_SIGNAL.ToString();
                     IB_.gFrm_BasicSetting.txt_IMEI_Value = System.Text.Encoding.ASCII.GetString(IMEI);
                     IB_.gFrm_BasicSetting.txt_SimCode_Value = System.Text.Encoding.ASCII.GetString(SIM_CCID);
-
+                }
 
                     fn.txt_UsrTel1_Value = SysInfo4Show.Alarmno1;
                     fn.txt_UsrTel2_Value = SysInfo4Show.Alarmno2;
@@ -1831,9 +1836,9 @@ namespace Sensor_to_Cloud
 
         private void btn_ReadConfig_Click(object sender, EventArgs e)
         {
-                // Reading runs on a new thread so the UI stays responsive during the serial
-                // exchange.
-                Thread t = new Thread(new ThreadStart(ImitationContinueRead));
+                // The read fills the pages' controls, so the new thread hands it to the UI thread
+                // (Invoke) and waits there until it has finished.
+                Thread t = new Thread(new ThreadStart(ImitationContinueRead_re));
                 t.Start();
           
         }
@@ -2305,7 +2310,7 @@ namespace Sensor_to_Cloud
 
         private void button2_Click(object sender, EventArgs e)
         {
-            Thread t = new Thread(new ThreadStart(ImitationContinueRead));
+            Thread t = new Thread(new ThreadStart(ImitationContinueRead_re));
             t.Start();
         }
 
@@ -2451,15 +2456,16 @@ namespace Sensor_to_Cloud
         //设置送达预留接口
         private void ShowMessageSmall(string str)
         {
-            // Replaces everything on the I/O tab with a new page for the model letter. A letter
-            // that is not listed leaves the tab unchanged.
+            // Replaces everything on the I/O tab with a new page for the model letter; the pages it
+            // replaces are disposed (Dispose also takes them off the tab). A letter that is not
+            // listed leaves the tab unchanged.
             if ("D" == str)
             {
                 frm_IoDinSetting ft = new frm_IoDinSetting();
                 ft.TopLevel = false;
                 ft.Visible = true;
                 ft.FormBorderStyle = FormBorderStyle.None;
-                this.tbg_IoSetting.Controls.Clear();
+                while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
                 this.tbg_IoSetting.Controls.Add(ft);
             }
@@ -2469,7 +2475,7 @@ namespace Sensor_to_Cloud
                 ft.TopLevel = false;
                 ft.Visible = true;
                 ft.FormBorderStyle = FormBorderStyle.None;
-                this.tbg_IoSetting.Controls.Clear();
+                while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
                 this.tbg_IoSetting.Controls.Add(ft);
             }
@@ -2479,7 +2485,7 @@ namespace Sensor_to_Cloud
                 ft.TopLevel = false;
                 ft.Visible = true;
                 ft.FormBorderStyle = FormBorderStyle.None;
-                this.tbg_IoSetting.Controls.Clear();
+                while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
                 this.tbg_IoSetting.Controls.Add(ft);
             }
@@ -2490,7 +2496,7 @@ namespace Sensor_to_Cloud
                 ft.TopLevel = false;
                 ft.Visible = true;
                 ft.FormBorderStyle = FormBorderStyle.None;
-                this.tbg_IoSetting.Controls.Clear();
+                while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
                 this.tbg_IoSetting.Controls.Add(ft);
             }
@@ -2500,7 +2506,7 @@ namespace Sensor_to_Cloud
                 ft.TopLevel = false;
                 ft.Visible = true;
                 ft.FormBorderStyle = FormBorderStyle.None;
-                this.tbg_IoSetting.Controls.Clear();
+                while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
                 this.tbg_IoSetting.Controls.Add(ft);
             }
@@ -2510,7 +2516,7 @@ namespace Sensor_to_Cloud
                 ft.TopLevel = false;
                 ft.Visible = true;
                 ft.FormBorderStyle = FormBorderStyle.None;
-                this.tbg_IoSetting.Controls.Clear();
+                while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
                 this.tbg_IoSetting.Controls.Add(ft);
             }

@@ -62,6 +62,12 @@ namespace Sensor_to_Cloud.Tests
                 Assert.False(CommUtils.gIsLogin);
                 Assert.Equal("ERROR[DataValueInvalid]", Connect(start, "9999"));
                 Assert.False(CommUtils.gIsLogin);
+                // A refused password does not open the factory reset.
+                using (MessageBoxCloser boxes = new MessageBoxCloser())
+                {
+                    Find<Button>(start, "btn_Resueme").PerformClick();
+                    Assert.Equal(new[] { "请先连接设备。" }, boxes.Texts);
+                }
                 Assert.Equal("密码正确，请读取参数。[OK]", Connect(start, "1234"));
                 Assert.True(CommUtils.gIsLogin);
             }
@@ -91,6 +97,67 @@ namespace Sensor_to_Cloud.Tests
                 Assert.Same(frm_IoDinSetting.gFrm_IoDinSetting, Find<TabPage>(start, "tbg_IoSetting").Controls[0]);
                 Assert.Equal("5", frm_IoDinSetting.gFrm_IoDinSetting.txt_DinSample_Value);
                 boxes.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ReadButton_FillsThePagesOnTheWindowsThread()
+        {
+            using (fx.StartDevice())
+            using (frm_Start start = Window())
+            {
+                Connect(start, "1234");
+                int windowThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+                int fillThread = -1;
+                Find<TextBox>(IB_.gFrm_BasicSetting, "txt_DevID").TextChanged += delegate { fillThread = System.Threading.Thread.CurrentThread.ManagedThreadId; };
+                using (MessageBoxCloser boxes = new MessageBoxCloser())
+                {
+                    Find<Button>(start, "btn_ReadConfig").PerformClick();
+                    Stopwatch watch = Stopwatch.StartNew();
+                    while (boxes.Texts.Count == 0 && watch.ElapsedMilliseconds < 10000)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(20);
+                    }
+                    Assert.Equal(new[] { "读取参数成功。[OK]" }, boxes.Texts);
+                }
+                Assert.Equal(windowThread, fillThread);
+                Assert.Equal("1", IB_.gFrm_BasicSetting.txt_DevID_Value);
+            }
+        }
+
+        /// <summary>Holds up the stand-in's answer to one command past the program's 1.5 s timeout.</summary>
+        private sealed class SlowAnswer : System.IO.StringWriter
+        {
+            private readonly string command;
+
+            public SlowAnswer(string command)
+            {
+                this.command = command;
+            }
+
+            public override void WriteLine(string value)
+            {
+                if (value.Contains("<- " + command + " ")) System.Threading.Thread.Sleep(2500);
+                base.WriteLine(value);
+            }
+        }
+
+        [Fact]
+        public void Read_WhenTheStatusQueryGetsNoAnswer_StillFillsThePages()
+        {
+            using (StandInDevice.DeviceStandIn device = fx.StartDevice())
+            using (frm_Start start = Window())
+            {
+                Connect(start, "1234");
+                device.Log = new SlowAnswer("05");
+                using (MessageBoxCloser boxes = new MessageBoxCloser())
+                {
+                    typeof(frm_Start).GetMethod("ImitationContinueRead", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(start, null);
+                    Assert.Equal(new[] { "读取参数成功。[OK]" }, boxes.Texts);
+                }
+                Assert.Equal("1", IB_.gFrm_BasicSetting.txt_DevID_Value);
+                Assert.Equal("5", frm_IoDinSetting.gFrm_IoDinSetting.txt_DinSample_Value);
             }
         }
 
