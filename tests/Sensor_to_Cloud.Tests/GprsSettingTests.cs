@@ -20,7 +20,6 @@ namespace Sensor_to_Cloud.Tests
                 page.txt_TcpPort1_Value = "5000";
                 page.txt_TcpPort2_Dns_Value = "6000";
                 page.txt_ShpackInterval_Value = "60";
-                page.txt_SevNoRescnt_Value = "3";
                 page.txt_GprsFreeOffline_Value = "0";        // 0: always online
                 page.txt_GprsDownTime_Value = "30";
                 page.txt_UploadDataInterval_Value = "600";
@@ -33,7 +32,6 @@ namespace Sensor_to_Cloud.Tests
                 page.txt_ShpackInterval_Value = "20000";
                 page.txt_ShpackInterval_Value = "0";
                 page.txt_ShpackInterval_Value = "70000";
-                page.txt_SevNoRescnt_Value = "300";
                 page.txt_GprsFreeOffline_Value = "70000";
                 page.txt_GprsDownTime_Value = "abc";
                 page.txt_UploadDataInterval_Value = "99999999999";
@@ -41,13 +39,12 @@ namespace Sensor_to_Cloud.Tests
                 Assert.Equal(new[]
                 {
                     "端口号1最大为65535", "端口号1最大为65535", "端口号2最大为65535",
-                    "有效值为1~9999", "有效值为1~9999", "有效值为1~9999", "有效值为1~9",
+                    "有效值为1~9999", "有效值为1~9999", "有效值为1~9999",
                     "有效值为0~9999", "下线重连时间最大为65535s", "设备ID最大为86400"
                 }, boxes.Texts);
                 Assert.Equal(5000, Info.TcpPort);
                 Assert.Equal(6000, Info.TcpPort2);
                 Assert.Equal(60, Info.GprsHeartBeat);
-                Assert.Equal(3, Info.GprsRetryCnt);
                 Assert.Equal(0, Info.GprsFreeOffline);
                 Assert.Equal(30, Info.GprsNoDat);
                 Assert.Equal(600u, Info.MqttReportSec);

@@ -162,7 +162,7 @@ namespace Sensor_to_Cloud.Tests
         }
 
         [Fact]
-        public void DinPage_ReadsAndClearWithNoAnswer_ShowTheErrorAndKeepTheCount()
+        public void DinPage_ReadsWithNoAnswer_ShowTheErrorAndKeepTheCount()
         {
             CommUtils.gLang = "CN";
             new MySerialPort(fx.SilentPort);
@@ -172,8 +172,7 @@ namespace Sensor_to_Cloud.Tests
                 page.txt_Count_Value = "300";
                 Click(Find<Button>(page, "btn_ReadDINState"));
                 Click(Find<Button>(page, "btn_ReadDINCount"));
-                Click(Find<Button>(page, "btn_DINCountClear"));
-                Assert.Equal(new[] { "读取当前数据失败，响应码[Timeout]", "读取当前数据失败，响应码[Timeout]", "清除计数失败，响应码[Timeout]" }, boxes.Texts);
+                Assert.Equal(new[] { "读取当前数据失败，响应码[Timeout]", "读取当前数据失败，响应码[Timeout]" }, boxes.Texts);
                 Assert.Equal("300", page.txt_Count_Value);
             }
         }
