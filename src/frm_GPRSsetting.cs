@@ -443,14 +443,7 @@ namespace Sensor_to_Cloud
         {
             if (cmb_GprsSwitch.SelectedIndex == 0)
             {
-                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 0, 0);
-                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 1, 0);
-                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 2, 0);
-                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 3, 0);
-                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 4, 0);
-                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 5, 0);
-                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 6, 0);
-                CommUtils.SetBit(ref STC_Cache.STC_SysInfo.GprsMode, 7, 0);
+                STC_Cache.STC_SysInfo.GprsMode = 0x00;
             }
             else if (1 == cmb_GprsSwitch.SelectedIndex)
             {
