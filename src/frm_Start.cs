@@ -54,7 +54,7 @@ namespace Sensor_to_Cloud
         private frm_GPRSsetting fg = new frm_GPRSsetting();
         private frm_IoAinSetting fi = new frm_IoAinSetting();
         private frm_NumberSetting fn = new frm_NumberSetting();
-        private IB_ fb = new IB_();
+        private frm_BasicSetting fb = new frm_BasicSetting();
 
         private frm_Timer ft = new frm_Timer();
         private frm_Debug485 fd = new frm_Debug485();    
@@ -571,9 +571,9 @@ namespace Sensor_to_Cloud
             {
                 MultiLanguage.LoadLanguage(form, typeof(frm_Start));
             }
-            else if (form.Name == "IB_")
+            else if (form.Name == "frm_BasicSetting")
             {
-                MultiLanguage.LoadLanguage(form, typeof(IB_));
+                MultiLanguage.LoadLanguage(form, typeof(frm_BasicSetting));
             }
             else if (form.Name == "frm_NumberSetting")
             {
@@ -946,40 +946,40 @@ namespace Sensor_to_Cloud
             {
                 Cache cache = Cache.Instance();
                 Cache.SysInfo SysInfo4Show = cache.STC_SysInfo;
-                IB_.gFrm_BasicSetting.txt_DevID_Value = SysInfo4Show.DeviceId.ToString();
-                IB_.gFrm_BasicSetting.cmb_WkMode_Value = SysInfo4Show.WorkMode;
-                IB_.gFrm_BasicSetting.txt_DevDescript_Value = SysInfo4Show.DeviceName.ToString();
-                IB_.gFrm_BasicSetting.txt_SimCardNum_Value = SysInfo4Show.LocalPhone;
-                IB_.gFrm_BasicSetting.txt_DevModel_Value = SysInfo4Show.model;
+                frm_BasicSetting.gFrm_BasicSetting.txt_DevID_Value = SysInfo4Show.DeviceId.ToString();
+                frm_BasicSetting.gFrm_BasicSetting.cmb_WkMode_Value = SysInfo4Show.WorkMode;
+                frm_BasicSetting.gFrm_BasicSetting.txt_DevDescript_Value = SysInfo4Show.DeviceName.ToString();
+                frm_BasicSetting.gFrm_BasicSetting.txt_SimCardNum_Value = SysInfo4Show.LocalPhone;
+                frm_BasicSetting.gFrm_BasicSetting.txt_DevModel_Value = SysInfo4Show.model;
                 // The model string is matched by substring to choose the displayed name. A model
                 // containing "IOT10U" is shown as "IOT100", and so on. Models that match none of
                 // these keep the raw model string set just above.
                 if (SysInfo4Show.model.Contains("IOT10U"))
                 {
-                    IB_.gFrm_BasicSetting.txt_DevModel_Value = "IOT100";
+                    frm_BasicSetting.gFrm_BasicSetting.txt_DevModel_Value = "IOT100";
                 }
                 else if (SysInfo4Show.model.Contains("IOT10D"))
                 {
-                    IB_.gFrm_BasicSetting.txt_DevModel_Value = "IOT101";
+                    frm_BasicSetting.gFrm_BasicSetting.txt_DevModel_Value = "IOT101";
                 }
                 else if (SysInfo4Show.model.Contains("IOT10R"))
                 {
-                    IB_.gFrm_BasicSetting.txt_DevModel_Value = "IOT102";
+                    frm_BasicSetting.gFrm_BasicSetting.txt_DevModel_Value = "IOT102";
                 }
                 else if (SysInfo4Show.model.Contains("IOT10A") || SysInfo4Show.model.Contains("IOT10V"))
                 {
-                    IB_.gFrm_BasicSetting.txt_DevModel_Value = "IOT103";
+                    frm_BasicSetting.gFrm_BasicSetting.txt_DevModel_Value = "IOT103";
                 }
                 else if (SysInfo4Show.model.Contains("IOT10M"))
                 {
-                    IB_.gFrm_BasicSetting.txt_DevModel_Value = "IOT104";
+                    frm_BasicSetting.gFrm_BasicSetting.txt_DevModel_Value = "IOT104";
                 }
                 else if (SysInfo4Show.model.Contains("IOT10B"))
                 {
-                    IB_.gFrm_BasicSetting.txt_DevModel_Value = "IOT105";
+                    frm_BasicSetting.gFrm_BasicSetting.txt_DevModel_Value = "IOT105";
                 }                
 
-                IB_.gFrm_BasicSetting.ChangeStatus(SysInfo4Show);
+                frm_BasicSetting.gFrm_BasicSetting.ChangeStatus(SysInfo4Show);
                 fg.ChangeStatus(SysInfo4Show);
                 fn.ChangeStatus(SysInfo4Show);
                  
@@ -1026,8 +1026,8 @@ namespace Sensor_to_Cloud
                 }
 
 
-                IB_.gFrm_BasicSetting.txt_SoftVersion_Value = SysInfo4Show.version;
-                IB_.gFrm_BasicSetting.txt_PIN_Value = SysInfo4Show.pin;
+                frm_BasicSetting.gFrm_BasicSetting.txt_SoftVersion_Value = SysInfo4Show.version;
+                frm_BasicSetting.gFrm_BasicSetting.txt_PIN_Value = SysInfo4Show.pin;
 
                 /*工作模式等*/
                 SPRESULTCODE iR = SPRESULTCODE.UnknownError;
@@ -1064,11 +1064,11 @@ namespace Sensor_to_Cloud
                       VolPower[i - 40] = pk.bPackageData[i];
                   }
 
-                  IB_.gFrm_BasicSetting.txt_GsmSigVal_Value = GSM_SIGNAL.ToString();
+                  frm_BasicSetting.gFrm_BasicSetting.txt_GsmSigVal_Value = GSM_SIGNAL.ToString();
                   // The ASCII decode keeps any padding bytes in the 16-byte IMEI and 21-byte CCID
                   // fields, because no trimming is done here.
-                  IB_.gFrm_BasicSetting.txt_IMEI_Value = System.Text.Encoding.ASCII.GetString(IMEI);
-                  IB_.gFrm_BasicSetting.txt_SimCode_Value = System.Text.Encoding.ASCII.GetString(SIM_CCID);
+                  frm_BasicSetting.gFrm_BasicSetting.txt_IMEI_Value = System.Text.Encoding.ASCII.GetString(IMEI);
+                  frm_BasicSetting.gFrm_BasicSetting.txt_SimCode_Value = System.Text.Encoding.ASCII.GetString(SIM_CCID);
                 }
                 fn.txt_UsrTel1_Value = SysInfo4Show.Alarmno1;
                 fn.txt_UsrTel2_Value = SysInfo4Show.Alarmno2;
@@ -1531,11 +1531,11 @@ namespace Sensor_to_Cloud
                 /*基本*/
                 Cache cache = Cache.Instance();
                 Cache.SysInfo SysInfo4Show = cache.STC_SysInfo;
-                IB_.gFrm_BasicSetting.txt_DevID_Value = SysInfo4Show.DeviceId.ToString();
-                IB_.gFrm_BasicSetting.cmb_WkMode_Value = SysInfo4Show.WorkMode;
-                IB_.gFrm_BasicSetting.txt_DevDescript_Value = SysInfo4Show.DeviceName.ToString();
-                IB_.gFrm_BasicSetting.txt_SimCardNum_Value = SysInfo4Show.LocalPhone;
-                IB_.gFrm_BasicSetting.txt_DevModel_Value = SysInfo4Show.model;
+                frm_BasicSetting.gFrm_BasicSetting.txt_DevID_Value = SysInfo4Show.DeviceId.ToString();
+                frm_BasicSetting.gFrm_BasicSetting.cmb_WkMode_Value = SysInfo4Show.WorkMode;
+                frm_BasicSetting.gFrm_BasicSetting.txt_DevDescript_Value = SysInfo4Show.DeviceName.ToString();
+                frm_BasicSetting.gFrm_BasicSetting.txt_SimCardNum_Value = SysInfo4Show.LocalPhone;
+                frm_BasicSetting.gFrm_BasicSetting.txt_DevModel_Value = SysInfo4Show.model;
                 /*网络设置*/
                 fg.cmb_GprsSwitch_Items.Items.Clear();
                 if ("T" == SysInfo4Show.model.Substring(SysInfo4Show.model.Length - 1))
@@ -1564,8 +1564,8 @@ namespace Sensor_to_Cloud
                 {
                     fn.FormatChangeCheck(0);
                 }
-                IB_.gFrm_BasicSetting.txt_SoftVersion_Value = SysInfo4Show.version;
-                IB_.gFrm_BasicSetting.txt_PIN_Value = SysInfo4Show.pin;
+                frm_BasicSetting.gFrm_BasicSetting.txt_SoftVersion_Value = SysInfo4Show.version;
+                frm_BasicSetting.gFrm_BasicSetting.txt_PIN_Value = SysInfo4Show.pin;
 
                 /*工作模式等*/
                 SPRESULTCODE iR = SPRESULTCODE.UnknownError;
@@ -1604,9 +1604,9 @@ namespace Sensor_to_Cloud
                         VolPower[i - 40] = pk.bPackageData[i];
                     }
 
-                    IB_.gFrm_BasicSetting.txt_GsmSigVal_Value = GSM_SIGNAL.ToString();
-                    IB_.gFrm_BasicSetting.txt_IMEI_Value = System.Text.Encoding.ASCII.GetString(IMEI);
-                    IB_.gFrm_BasicSetting.txt_SimCode_Value = System.Text.Encoding.ASCII.GetString(SIM_CCID);
+                    frm_BasicSetting.gFrm_BasicSetting.txt_GsmSigVal_Value = GSM_SIGNAL.ToString();
+                    frm_BasicSetting.gFrm_BasicSetting.txt_IMEI_Value = System.Text.Encoding.ASCII.GetString(IMEI);
+                    frm_BasicSetting.gFrm_BasicSetting.txt_SimCode_Value = System.Text.Encoding.ASCII.GetString(SIM_CCID);
                 }
 
                     fn.txt_UsrTel1_Value = SysInfo4Show.Alarmno1;

@@ -324,12 +324,12 @@ namespace Sensor_to_Cloud.IoSetting5
         {
             // Both buttons run the same refresh on the basic settings form, which must already
             // exist or gFrm_BasicSetting is null.
-            IB_.gFrm_BasicSetting.btn_GetCurrentData_Click(sender, e);
+            frm_BasicSetting.gFrm_BasicSetting.btn_GetCurrentData_Click(sender, e);
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
-            IB_.gFrm_BasicSetting.btn_GetCurrentData_Click(sender, e);
+            frm_BasicSetting.gFrm_BasicSetting.btn_GetCurrentData_Click(sender, e);
         }
 
         private void chk_Am23TRecover_CheckedChanged(object sender, EventArgs e)

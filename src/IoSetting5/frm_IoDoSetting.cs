@@ -91,7 +91,7 @@ namespace Sensor_to_Cloud.IoSetting5
         {
            // Delegates to the basic settings form, so that form must already exist and be
            // assigned; the reading itself is not fetched here.
-           IB_.gFrm_BasicSetting.btn_GetCurrentData_Click(sender,e);
+           frm_BasicSetting.gFrm_BasicSetting.btn_GetCurrentData_Click(sender,e);
         }
 
         private void btn_Break_Click(object sender, EventArgs e)

@@ -8,7 +8,7 @@ namespace Sensor_to_Cloud.Tests
         [Fact]
         public void Edits_are_written_into_the_cache()
         {
-            using (IB_ page = new IB_())
+            using (frm_BasicSetting page = new frm_BasicSetting())
             {
                 page.txt_DevID_Value = "1234";
                 page.cmb_WkMode_Value = 1;
@@ -36,8 +36,8 @@ namespace Sensor_to_Cloud.Tests
         [Fact]
         public void ChangeStatus_disables_sim_and_pin_only_for_an_N_at_model_index_6()
         {
-            using (IB_ cellular = new IB_())
-            using (IB_ noCellular = new IB_())
+            using (frm_BasicSetting cellular = new frm_BasicSetting())
+            using (frm_BasicSetting noCellular = new frm_BasicSetting())
             {
                 // "N" elsewhere in the model (index 5) must not count.
                 cellular.ChangeStatus(new Cache.SysInfo { model = "IOT10NT" });

@@ -83,8 +83,8 @@ namespace Sensor_to_Cloud.Tests
                 MessageBoxCloser boxes = new MessageBoxCloser();
                 typeof(frm_Start).GetMethod("ImitationContinueRead", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(start, null);
                 Assert.Equal("读取参数成功。[OK]", boxes.Texts[0]);
-                Assert.Equal("1", IB_.gFrm_BasicSetting.txt_DevID_Value);
-                Assert.Equal("IOT101", IB_.gFrm_BasicSetting.txt_DevModel_Value);
+                Assert.Equal("1", frm_BasicSetting.gFrm_BasicSetting.txt_DevID_Value);
+                Assert.Equal("IOT101", frm_BasicSetting.gFrm_BasicSetting.txt_DevModel_Value);
                 Assert.Equal("13800138000", Find<TextBox>(start, "txt_UsrTel1").Text);
                 Assert.Equal(18, frm_Timer.gFrm_Timer.comboBox12_SelectedIndex);
                 Assert.Equal("203.0.113.10", Find<TextBox>(start, "txt_1SeverIP_Dns").Text);
@@ -109,7 +109,7 @@ namespace Sensor_to_Cloud.Tests
                 Connect(start, "1234");
                 int windowThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
                 int fillThread = -1;
-                Find<TextBox>(IB_.gFrm_BasicSetting, "txt_DevID").TextChanged += delegate { fillThread = System.Threading.Thread.CurrentThread.ManagedThreadId; };
+                Find<TextBox>(frm_BasicSetting.gFrm_BasicSetting, "txt_DevID").TextChanged += delegate { fillThread = System.Threading.Thread.CurrentThread.ManagedThreadId; };
                 using (MessageBoxCloser boxes = new MessageBoxCloser())
                 {
                     Find<Button>(start, "btn_ReadConfig").PerformClick();
@@ -122,7 +122,7 @@ namespace Sensor_to_Cloud.Tests
                     Assert.Equal(new[] { "读取参数成功。[OK]" }, boxes.Texts);
                 }
                 Assert.Equal(windowThread, fillThread);
-                Assert.Equal("1", IB_.gFrm_BasicSetting.txt_DevID_Value);
+                Assert.Equal("1", frm_BasicSetting.gFrm_BasicSetting.txt_DevID_Value);
             }
         }
 
@@ -156,7 +156,7 @@ namespace Sensor_to_Cloud.Tests
                     typeof(frm_Start).GetMethod("ImitationContinueRead", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(start, null);
                     Assert.Equal(new[] { "读取参数成功。[OK]" }, boxes.Texts);
                 }
-                Assert.Equal("1", IB_.gFrm_BasicSetting.txt_DevID_Value);
+                Assert.Equal("1", frm_BasicSetting.gFrm_BasicSetting.txt_DevID_Value);
                 Assert.Equal("5", frm_IoDinSetting.gFrm_IoDinSetting.txt_DinSample_Value);
             }
         }
@@ -189,12 +189,12 @@ namespace Sensor_to_Cloud.Tests
                 Assert.Equal(SPRESULTCODE.OK, port.iReadSettings());
                 frm_IoDoSetting relay = new frm_IoDoSetting();
                 Assert.Equal(SPRESULTCODE.OK, port.SP_Send07(1));
-                IB_.gFrm_BasicSetting.btn_GetCurrentData_Click(null, EventArgs.Empty);
+                frm_BasicSetting.gFrm_BasicSetting.btn_GetCurrentData_Click(null, EventArgs.Empty);
                 Assert.Empty(boxes.Texts);
                 Assert.Equal("闭合", relay.txt_DOCurrent_Value);
-                Assert.NotEqual("", IB_.gFrm_BasicSetting.txt_IMEI_Value);
+                Assert.NotEqual("", frm_BasicSetting.gFrm_BasicSetting.txt_IMEI_Value);
                 Assert.Equal(SPRESULTCODE.OK, port.SP_Send07(0));
-                IB_.gFrm_BasicSetting.btn_GetCurrentData_Click(null, EventArgs.Empty);
+                frm_BasicSetting.gFrm_BasicSetting.btn_GetCurrentData_Click(null, EventArgs.Empty);
                 Assert.Equal("断开", relay.txt_DOCurrent_Value);
                 relay.Dispose();
                 boxes.Dispose();

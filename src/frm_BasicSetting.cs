@@ -7,14 +7,14 @@ namespace Sensor_to_Cloud
     /// <summary>
     /// 基本设置页
     /// </summary>
-    public partial class IB_ : Form
+    public partial class frm_BasicSetting : Form
     {
         #region 声明
         /// <summary>
         /// Holds the most recently constructed instance; frm_Start fills the page through it and
         /// the I/O pages call its refresh button handler through it.
         /// </summary>
-        public static IB_ gFrm_BasicSetting;
+        public static frm_BasicSetting gFrm_BasicSetting;
         Cache STC_Cache = Cache.Instance();
         #endregion
 
@@ -83,7 +83,7 @@ namespace Sensor_to_Cloud
         #endregion
 
         #region 构造函数
-        public IB_()
+        public frm_BasicSetting()
         {
             // 初始化
             InitializeComponent();
@@ -95,9 +95,9 @@ namespace Sensor_to_Cloud
         /// <summary>
         /// 加栽事件
         /// </summary>
-        private void IB__Load(object sender, EventArgs e)
+        private void frm_BasicSetting_Load(object sender, EventArgs e)
         {
-            MultiLanguage.LoadLanguage(this, typeof(IB_));
+            MultiLanguage.LoadLanguage(this, typeof(frm_BasicSetting));
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 namespace Sensor_to_Cloud
 {
-    partial class IB_
+    partial class frm_BasicSetting
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -23,7 +23,7 @@ namespace Sensor_to_Cloud
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IB_));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_BasicSetting));
             this.lb_DevID = new System.Windows.Forms.Label();
             this.txt_DevID = new System.Windows.Forms.TextBox();
             this.lb_WkMode = new System.Windows.Forms.Label();
@@ -169,7 +169,7 @@ namespace Sensor_to_Cloud
             this.btn_GetCurrentData.UseVisualStyleBackColor = true;
             this.btn_GetCurrentData.Click += new System.EventHandler(this.btn_GetCurrentData_Click);
             // 
-            // IB_
+            // frm_BasicSetting
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             resources.ApplyResources(this, "$this");
@@ -194,8 +194,8 @@ namespace Sensor_to_Cloud
             this.Controls.Add(this.lb_SimCode);
             this.Controls.Add(this.txt_SimCode);
             this.Controls.Add(this.btn_GetCurrentData);
-            this.Name = "IB_";
-            this.Load += new System.EventHandler(this.IB__Load);
+            this.Name = "frm_BasicSetting";
+            this.Load += new System.EventHandler(this.frm_BasicSetting_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 
