@@ -195,7 +195,7 @@ namespace Sensor_to_Cloud
                 System.Threading.Thread.Sleep(50);
                 currentStep = i;
                 ProgressCtrEventArgs e = new ProgressCtrEventArgs(i, 50);
-                OnBoiled(e); // 现在使用引入的参数调用它
+                OnProgressCtr(e); // 现在使用引入的参数调用它
             }
             if (ProgressCtrOver != null) // 不为null，则引发事件
             {
@@ -207,7 +207,7 @@ namespace Sensor_to_Cloud
         /// Raises ProgressCtr only when a subscriber exists, so the progress loops run unchanged
         /// without a UI attached.
         /// </summary>
-        protected virtual void OnBoiled(ProgressCtrEventArgs e)
+        protected virtual void OnProgressCtr(ProgressCtrEventArgs e)
         {
             if (ProgressCtr != null) // 不为null，则引发事件
             {
@@ -256,7 +256,7 @@ namespace Sensor_to_Cloud
             for (int i = 0; i <= iSize / Sensor_to_Cloud.MySerialPort.SP.iPackageDataMaxLen; i++)     //循环读设备数据
             {
                 ProgressCtrEventArgs eventp = new ProgressCtrEventArgs(i, iSize / Sensor_to_Cloud.MySerialPort.SP.iPackageDataMaxLen + 1); // 创建一个ProgressCtrEventArgs对象，以传递进度条的值，第二个参数为进度条最大值（与循环次数相同）
-                OnBoiled(eventp); // 使用特定参数自定义事件
+                OnProgressCtr(eventp); // 使用特定参数自定义事件
                 byte[] bOutbData0x83;
                 int iOutLen;
                 // The device address requested equals the offset in bBackup, so the block is
@@ -346,7 +346,7 @@ namespace Sensor_to_Cloud
             for (int i = 0; i <= iSize / Sensor_to_Cloud.MySerialPort.SP.iPackageDataMaxLen; i++)     //循环写配置参数数据
             {
                 ProgressCtrEventArgs eventp = new ProgressCtrEventArgs(i, MaxStep+1); // 创建一个ProgressCtrEventArgs对象，以传递进度条的值，第二个参数为进度条最大值
-                OnBoiled(eventp); // 使用特定参数自定义事件
+                OnProgressCtr(eventp); // 使用特定参数自定义事件
                 short iReqPackageDataLen = 0;
                 // The last package carries only what remains. With 300 and 128, lengths of 128,
                 // 128 and 44 are sent at offsets 0, 128 and 256.

@@ -118,7 +118,7 @@ namespace Sensor_to_Cloud
         /// <summary>
         /// 根据类型改变控件状态
         /// </summary>
-        public void ChangeStaus(Cache.SysInfo SysInfo4Show)
+        public void ChangeStatus(Cache.SysInfo SysInfo4Show)
         {
             // The seventh character of the model string decides this. "N" turns off the SMS and
             // recovery controls, and any other model turns them on again. Substring throws if the

@@ -40,7 +40,7 @@ namespace Sensor_to_Cloud
 
 
 
-        private delegate void ShowMessageCallback(string str);
+        private delegate void ShowIoPageCallback(string str);
         private delegate void FlushClient();//方法的代理声明.让其他线程的对象可以访问本线程的资源.通常用于多线程的更新操作
         private delegate void SetPos(int ipos, string vinfo);
         private delegate void SetPost(int ipos, int imax, string vinfo);
@@ -80,7 +80,7 @@ namespace Sensor_to_Cloud
             TB_SoftwareVersion.Text = "软件版本:" + CommUtils.gVersions;
             m_Frm_Start = this;
             updateTxt = new UpdateTxt(UpdateTxtMethod);
-            updateTxtOver = new UpdateTxtOver(UpdateTxtMethodver);
+            updateTxtOver = new UpdateTxtOver(UpdateTxtMethodOver);
             string defaultLanguage = Settings.Default.DefaultLanguage;
             // Any saved setting without "en" falls back to Chinese. Setting SelectedIndex triggers
             // the language-change handler.
@@ -662,8 +662,8 @@ namespace Sensor_to_Cloud
             m_SerialPort.PointtoEventActionMSA();
 
             //绑定一个进度条显示登陆进度
-            m_SerialPort.ProgressCtr += new MySerialPort.ProgressCtrEventHandler(ShowMsg11);
-            m_SerialPort.ProgressCtrOver += new MySerialPort.ProgressCtrOverEventHandler(ShowMsg11Over);
+            m_SerialPort.ProgressCtr += new MySerialPort.ProgressCtrEventHandler(ShowProgress);
+            m_SerialPort.ProgressCtrOver += new MySerialPort.ProgressCtrOverEventHandler(ShowProgressOver);
             if (txt_Password.Text.Trim().Length < 4)
             {
                 if (cmb_Language.SelectedItem.ToString() == "中文")
@@ -1295,7 +1295,7 @@ namespace Sensor_to_Cloud
                         {
                             frm_IoDinSetting.gFrm_IoDinSetting.chk_DinRecover_Value = false;
                         }
-                        frm_IoDinSetting.gFrm_IoDinSetting.ChangeStaus(SysInfo4Show);
+                        frm_IoDinSetting.gFrm_IoDinSetting.ChangeStatus(SysInfo4Show);
                     }
                     else if ("R" == SysInfo4Show.model.Substring(5, 1))
                     { 
@@ -2396,7 +2396,7 @@ namespace Sensor_to_Cloud
             frm_Start.m_Frm_Start.progressBar1.Value = Convert.ToInt32(step + 1);
             frm_Start.m_Frm_Start.toolStripStatusLabel4.Text = (step + 1).ToString() + "/" + maxstep.ToString();
         }
-        public void UpdateTxtMethodver()
+        public void UpdateTxtMethodOver()
         {
 
         }
@@ -2405,7 +2405,7 @@ namespace Sensor_to_Cloud
         /// Static, so it can be used as an event target. It relies on m_Frm_Start, which is set in
         /// the constructor, and posts to the UI thread without waiting.
         /// </summary>
-        public static void ShowMsg11Over()
+        public static void ShowProgressOver()
         {
             m_Frm_Start.BeginInvoke(m_Frm_Start.updateTxtOver);
         }
@@ -2414,7 +2414,7 @@ namespace Sensor_to_Cloud
         /// Marshals the progress values to UpdateTxtMethod on the UI thread with BeginInvoke, so
         /// the serial thread does not wait.
         /// </summary>
-        public static void ShowMsg11(object sender, MySerialPort.ProgressCtrEventArgs e)
+        public static void ShowProgress(object sender, MySerialPort.ProgressCtrEventArgs e)
         {
             MySerialPort serialPort;
             serialPort = (MySerialPort)sender;
@@ -2454,7 +2454,7 @@ namespace Sensor_to_Cloud
 
 
         //设置送达预留接口
-        private void ShowMessageSmall(string str)
+        private void ShowIoPage(string str)
         {
             // Replaces everything on the I/O tab with a new page for the model letter; the pages it
             // replaces are disposed (Dispose also takes them off the tab). A letter that is not
@@ -2528,7 +2528,7 @@ namespace Sensor_to_Cloud
         /// </summary>
         private void show(string str)
         {
-            ShowMessageCallback fc = new ShowMessageCallback(ShowMessageSmall);
+            ShowIoPageCallback fc = new ShowIoPageCallback(ShowIoPage);
             this.Invoke(fc, new object[] { str });
         }
     }

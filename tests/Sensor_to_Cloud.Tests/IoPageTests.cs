@@ -97,7 +97,7 @@ namespace Sensor_to_Cloud.Tests
                     info.model = model;
                     ain.ChangeStatus(info);
                     ds.ChangeStatus(info);
-                    din.ChangeStaus(info);
+                    din.ChangeStatus(info);
                     am23.ChangeStatus(info);
                     foreach (var page in boxes)
                         foreach (var name in page.Value)
