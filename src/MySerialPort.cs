@@ -306,11 +306,11 @@ namespace Sensor_to_Cloud
             bPackageToSend[1] = 0x83;
             // The start address goes big-endian into bytes 2 to 5. For example, 256 becomes 00 00
             // 01 00.
-            byte[] test = CommUtil.Int32ToBytes4Big(iAddrStart);
-            bPackageToSend[2] = test[0];
-            bPackageToSend[3] = test[1];
-            bPackageToSend[4] = test[2];
-            bPackageToSend[5] = test[3];
+            byte[] bAddr = CommUtil.Int32ToBytes4Big(iAddrStart);
+            bPackageToSend[2] = bAddr[0];
+            bPackageToSend[3] = bAddr[1];
+            bPackageToSend[4] = bAddr[2];
+            bPackageToSend[5] = bAddr[3];
             // A read request carries no data, so its length field is 0.
             bPackageToSend[6] = (byte)((0 >> 8) & 0xFF);
             bPackageToSend[7] = (byte)(0 & 0xFF);
@@ -432,11 +432,11 @@ namespace Sensor_to_Cloud
             byte[] bPackageToSend = new byte[8 + i82ReqPackageDataLen];
             bPackageToSend[0] = MySerialPort.SP.bPackageHead;
             bPackageToSend[1] = 0x82;
-            byte[] test = CommUtil.Int32ToBytes4Big(iAddrStart);
-            bPackageToSend[2] = test[0];
-            bPackageToSend[3] = test[1];
-            bPackageToSend[4] = test[2];
-            bPackageToSend[5] = test[3];
+            byte[] bAddr = CommUtil.Int32ToBytes4Big(iAddrStart);
+            bPackageToSend[2] = bAddr[0];
+            bPackageToSend[3] = bAddr[1];
+            bPackageToSend[4] = bAddr[2];
+            bPackageToSend[5] = bAddr[3];
             // The length is sent big-endian. For example, 300 becomes 0x01 0x2C.
             bPackageToSend[6] = (byte)((i82ReqPackageDataLen >> 8) & 0xFF);     //位与操作，对8~15位置零，得到bPackageLen高8位
             bPackageToSend[7] = (byte)(i82ReqPackageDataLen & 0xFF);     //由于BitConverter的位序为big的索引0位，不方便直接用，因此采用位序为little的图做替代

@@ -82,7 +82,7 @@ namespace Sensor_to_Cloud
         }
 
         ///中心服务器2主端口
-        public string txt_TcpPort2_Dns_Value
+        public string txt_TcpPort2_Value
         {
             get { return txt_TcpPort2.Text; }
             set { txt_TcpPort2.Text = value; }

@@ -1177,7 +1177,7 @@ namespace Sensor_to_Cloud
                 fg.txt_GPRSPwd_Value = SysInfo4Show.GprsPwd;
                 fg.txt_UsrAcount_Value = SysInfo4Show.GprsUsr;
                 fg.txt_TcpPort1_Value = SysInfo4Show.TcpPort.ToString();
-                fg.txt_TcpPort2_Dns_Value = SysInfo4Show.TcpPort2.ToString();
+                fg.txt_TcpPort2_Value = SysInfo4Show.TcpPort2.ToString();
                 fg.cmb_RegPackTrans_SelectedIndex = SysInfo4Show.GprsRegMode;
                 fg.txt_DpfoRegist_Value = SysInfo4Show.GprsRegDat;
                 fg.cmb_Enicode1_SelectedIndex = SysInfo4Show.GprsRegDatType;
@@ -1299,7 +1299,6 @@ namespace Sensor_to_Cloud
                     }
                     else if ("R" == SysInfo4Show.model.Substring(5, 1))
                     { 
-                        CommUtils frmCommon = CommUtils.Instance();
                         // The signed limit is turned into big-endian bytes and read back as
                         // unsigned. For example, -1 becomes 0xFF 0xFF and displays as 65535.
                         byte[] tmpByteOfHighLim = CommUtils.ShortToBytesBigEndian(SysInfo4Show.HighLim);
@@ -1318,7 +1317,7 @@ namespace Sensor_to_Cloud
                     }
                     else if ("A" == SysInfo4Show.model.Substring(5, 1) || "V" == SysInfo4Show.model.Substring(5, 1))
                     {
-                        CommUtils frmCommon = CommUtils.Instance();
+                        CommUtils commUtil = CommUtils.Instance();
                         frm_IoAinSetting.gFrm_IoAinSetting.txt_AinSample_Value = SysInfo4Show.Sample100Ms.ToString();
                         frm_IoAinSetting.gFrm_IoAinSetting.txt_AinTime_Value = SysInfo4Show.ConfirmSec.ToString();
 
@@ -1326,12 +1325,12 @@ namespace Sensor_to_Cloud
                         // Here the conversion runs the other way: unsigned to bytes to signed. For
                         // example, 0xFFFE displays as -2.
                         byte[] tmpByteOfHigh = CommUtils.UshortToBytesBigEndian(SysInfo4Show.high2);
-                        short tmpAinHigh = frmCommon.bytesBigEndianToShort(tmpByteOfHigh);
+                        short tmpAinHigh = commUtil.bytesBigEndianToShort(tmpByteOfHigh);
                         frm_IoAinSetting.gFrm_IoAinSetting.txt_AinHigh_Value = tmpAinHigh.ToString();
 
 
                         byte[] tmpByteOfLow = CommUtils.UshortToBytesBigEndian(SysInfo4Show.low2);
-                        short tmpAinLow = frmCommon.bytesBigEndianToShort(tmpByteOfLow);
+                        short tmpAinLow = commUtil.bytesBigEndianToShort(tmpByteOfLow);
                         frm_IoAinSetting.gFrm_IoAinSetting.txt_AinLow_Value = tmpAinLow.ToString();
 
 
@@ -1361,24 +1360,24 @@ namespace Sensor_to_Cloud
                         /*开始解析System Float Frequency*/
 
 
-                        int bits = CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT5);
-                        int bits2 = CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT4);
-                        int bits3 = CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT3);
-                        int bits4 = CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT6);
+                        int stopBit = CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT5);
+                        int dataBit = CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT4);
+                        int parityOdd = CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT3);
+                        int parityOn = CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT6);
                         // BaudMode packs the RS-485 settings. Bits 0 to 2 are a 3-bit baud index,
                         // bit 4 is the data-bit choice and bit 5 is the stop-bit choice. Bit 6
                         // enables parity, and bit 3 then picks between the two parity entries. For
                         // example, 0x5B gives baud index 3, data 1, stop 0 and parity entry 2.
-                        int nbits = CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT2) * 4 + CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT1) * 2 + CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT0);
+                        int baudIndex = CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT2) * 4 + CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT1) * 2 + CommUtils.GetBit(SysInfo4Show.BaudMode, (int)BIT.BIT0);
 
-                        frm_IoRs485Setting.gFrm_IoRs485Setting.cmb_Rs485br_Value = nbits;
-                        frm_IoRs485Setting.gFrm_IoRs485Setting.cmb_Rs485db_Value = bits2;
-                        frm_IoRs485Setting.gFrm_IoRs485Setting.cmb_Rs485sb_Value = bits;
+                        frm_IoRs485Setting.gFrm_IoRs485Setting.cmb_Rs485br_Value = baudIndex;
+                        frm_IoRs485Setting.gFrm_IoRs485Setting.cmb_Rs485db_Value = dataBit;
+                        frm_IoRs485Setting.gFrm_IoRs485Setting.cmb_Rs485sb_Value = stopBit;
                         // The parity combo has three entries: 0 when bit 6 is clear, otherwise 1
                         // or 2 according to bit 3.
-                        if (bits4 == 1)
+                        if (parityOn == 1)
                         {
-                            if (bits3 == 1)
+                            if (parityOdd == 1)
                             {
                                 frm_IoRs485Setting.gFrm_IoRs485Setting.cmb_Rs485pb_Value = 2;
                             }
@@ -1711,7 +1710,7 @@ namespace Sensor_to_Cloud
                     fg.txt_GPRSPwd_Value = SysInfo4Show.GprsPwd;
                     fg.txt_UsrAcount_Value = SysInfo4Show.GprsUsr;
                     fg.txt_TcpPort1_Value = SysInfo4Show.TcpPort.ToString();
-                    fg.txt_TcpPort2_Dns_Value = SysInfo4Show.TcpPort2.ToString();
+                    fg.txt_TcpPort2_Value = SysInfo4Show.TcpPort2.ToString();
                     fg.cmb_RegPackTrans_SelectedIndex = SysInfo4Show.GprsRegMode;
                     fg.txt_DpfoRegist_Value = SysInfo4Show.GprsRegDat;
                     // This path fills all five encoding combos from GprsRegDatType. The other read
@@ -2432,24 +2431,24 @@ namespace Sensor_to_Cloud
         {
 
             // Clearing the tab removes the embedded page but does not dispose it.
-            frm_IoDinSetting ft = new frm_IoDinSetting();
-            ft.TopLevel = false;
-            ft.Visible = true;
-            ft.FormBorderStyle = FormBorderStyle.None;
+            frm_IoDinSetting page = new frm_IoDinSetting();
+            page.TopLevel = false;
+            page.Visible = true;
+            page.FormBorderStyle = FormBorderStyle.None;
             this.tbg_IoSetting.Controls.Clear();
 
-            this.tbg_IoSetting.Controls.Add(ft);
+            this.tbg_IoSetting.Controls.Add(page);
         }
 
         private void button7_Click(object sender, EventArgs e)
         {
-            frm_IoDoSetting ft = new frm_IoDoSetting();
-            ft.TopLevel = false;
-            ft.Visible = true;
-            ft.FormBorderStyle = FormBorderStyle.None;
+            frm_IoDoSetting page = new frm_IoDoSetting();
+            page.TopLevel = false;
+            page.Visible = true;
+            page.FormBorderStyle = FormBorderStyle.None;
             this.tbg_IoSetting.Controls.Clear();
 
-            this.tbg_IoSetting.Controls.Add(ft);
+            this.tbg_IoSetting.Controls.Add(page);
         }
 
 
@@ -2461,64 +2460,64 @@ namespace Sensor_to_Cloud
             // listed leaves the tab unchanged.
             if ("D" == str)
             {
-                frm_IoDinSetting ft = new frm_IoDinSetting();
-                ft.TopLevel = false;
-                ft.Visible = true;
-                ft.FormBorderStyle = FormBorderStyle.None;
+                frm_IoDinSetting page = new frm_IoDinSetting();
+                page.TopLevel = false;
+                page.Visible = true;
+                page.FormBorderStyle = FormBorderStyle.None;
                 while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
-                this.tbg_IoSetting.Controls.Add(ft);
+                this.tbg_IoSetting.Controls.Add(page);
             }
             else if ("R" == str)
             { 
-                frm_IoDoSetting ft = new frm_IoDoSetting();
-                ft.TopLevel = false;
-                ft.Visible = true;
-                ft.FormBorderStyle = FormBorderStyle.None;
+                frm_IoDoSetting page = new frm_IoDoSetting();
+                page.TopLevel = false;
+                page.Visible = true;
+                page.FormBorderStyle = FormBorderStyle.None;
                 while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
-                this.tbg_IoSetting.Controls.Add(ft);
+                this.tbg_IoSetting.Controls.Add(page);
             }
             else if ("A" == str || "V" == str)
             {
-                frm_IoAinSetting ft = new frm_IoAinSetting();
-                ft.TopLevel = false;
-                ft.Visible = true;
-                ft.FormBorderStyle = FormBorderStyle.None;
+                frm_IoAinSetting page = new frm_IoAinSetting();
+                page.TopLevel = false;
+                page.Visible = true;
+                page.FormBorderStyle = FormBorderStyle.None;
                 while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
-                this.tbg_IoSetting.Controls.Add(ft);
+                this.tbg_IoSetting.Controls.Add(page);
             }
             else if ("U" == str)
             {
 
-                frm_IoRs485Setting ft = new frm_IoRs485Setting();
-                ft.TopLevel = false;
-                ft.Visible = true;
-                ft.FormBorderStyle = FormBorderStyle.None;
+                frm_IoRs485Setting page = new frm_IoRs485Setting();
+                page.TopLevel = false;
+                page.Visible = true;
+                page.FormBorderStyle = FormBorderStyle.None;
                 while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
-                this.tbg_IoSetting.Controls.Add(ft);
+                this.tbg_IoSetting.Controls.Add(page);
             }
             else if ("B" == str)
             {
-                frm_IoDs18Setting ft = new frm_IoDs18Setting();
-                ft.TopLevel = false;
-                ft.Visible = true;
-                ft.FormBorderStyle = FormBorderStyle.None;
+                frm_IoDs18Setting page = new frm_IoDs18Setting();
+                page.TopLevel = false;
+                page.Visible = true;
+                page.FormBorderStyle = FormBorderStyle.None;
                 while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
-                this.tbg_IoSetting.Controls.Add(ft);
+                this.tbg_IoSetting.Controls.Add(page);
             }
             else if ("M" == str)
             {
-                frm_IoAm23Setting ft = new frm_IoAm23Setting();
-                ft.TopLevel = false;
-                ft.Visible = true;
-                ft.FormBorderStyle = FormBorderStyle.None;
+                frm_IoAm23Setting page = new frm_IoAm23Setting();
+                page.TopLevel = false;
+                page.Visible = true;
+                page.FormBorderStyle = FormBorderStyle.None;
                 while (this.tbg_IoSetting.Controls.Count > 0) this.tbg_IoSetting.Controls[0].Dispose();
 
-                this.tbg_IoSetting.Controls.Add(ft);
+                this.tbg_IoSetting.Controls.Add(page);
             }
            
         }

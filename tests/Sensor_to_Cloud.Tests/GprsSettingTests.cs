@@ -18,7 +18,7 @@ namespace Sensor_to_Cloud.Tests
             using (MessageBoxCloser boxes = new MessageBoxCloser())
             {
                 page.txt_TcpPort1_Value = "5000";
-                page.txt_TcpPort2_Dns_Value = "6000";
+                page.txt_TcpPort2_Value = "6000";
                 page.txt_ShpackInterval_Value = "60";
                 page.txt_GprsFreeOffline_Value = "0";        // 0: always online
                 page.txt_GprsDownTime_Value = "30";
@@ -28,7 +28,7 @@ namespace Sensor_to_Cloud.Tests
 
                 page.txt_TcpPort1_Value = "abc";
                 page.txt_TcpPort1_Value = "9999999999";
-                page.txt_TcpPort2_Dns_Value = "12x";
+                page.txt_TcpPort2_Value = "12x";
                 page.txt_ShpackInterval_Value = "20000";
                 page.txt_ShpackInterval_Value = "0";
                 page.txt_ShpackInterval_Value = "70000";
