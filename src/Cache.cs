@@ -515,13 +515,9 @@ namespace Sensor_to_Cloud
             STC_bSysInfo.WarmInterval = CommUtil.UInt32ToByteArrayBigEndian(STC_SysInfo.WarmInterval);
             STC_bSysInfo.WarmSum = CommUtil.UInt32ToByteArrayBigEndian(STC_SysInfo.WarmSum);
 
-            int size = Marshal.SizeOf(typeof(bSysInfo));
-            byte[] bytes = new byte[size];
-
             // The byte count returned comes from StructToBytes on bSysInfo, so it follows that
             // struct's layout.
-            bytes = CommUtils.StructToBytes(STC_bSysInfo);
-            return bytes;
+            return CommUtils.StructToBytes(STC_bSysInfo);
         }
         /// <summary>
         /// Loads a saved XML file into bSysInfo and returns the device block. Each child element of
@@ -961,13 +957,9 @@ namespace Sensor_to_Cloud
 
                 }
             }
-            int size = Marshal.SizeOf(typeof(bSysInfo));
-            byte[] bBigBytes = new byte[size];
-
             // The returned block also carries the fields that this file cannot set (model,
             // version, IsChinese, EmptyData), taken from whatever bSysInfo held before the load.
-            bBigBytes = CommUtils.StructToBytes(STC_bSysInfo);
-            return bBigBytes;
+            return CommUtils.StructToBytes(STC_bSysInfo);
         }
         public void Clear()
         {

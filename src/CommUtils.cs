@@ -550,9 +550,7 @@ namespace Sensor_to_Cloud
             }
             else
             {
-                int rec = input >> pos;
-                int result = rec & 1;
-                return result;
+                return (input >> pos) & 1;
             }
         }
 

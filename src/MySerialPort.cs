@@ -338,10 +338,8 @@ namespace Sensor_to_Cloud
             int iSize = Marshal.SizeOf(typeof(Cache.bSysInfo));
             SPRESULTCODE ret = SPRESULTCODE.UnknownError;
 
-            byte[] bBackup = new byte[iSize];
-            // The array allocated above is replaced by the one serialized from the cache, which is
-            // written out as big-endian bytes.
-            bBackup = Cache.StructSysInfoToBigEndianBytes();
+            // The block serialized from the cache is written out as big-endian bytes.
+            byte[] bBackup = Cache.StructSysInfoToBigEndianBytes();
             MaxStep = iSize / Sensor_to_Cloud.MySerialPort.SP.iPackageDataMaxLen;
             for (int i = 0; i <= iSize / Sensor_to_Cloud.MySerialPort.SP.iPackageDataMaxLen; i++)     //循环写配置参数数据
             {
@@ -388,10 +386,9 @@ namespace Sensor_to_Cloud
             int iSize = Marshal.SizeOf(typeof(Cache.bSysInfo));
             SPRESULTCODE ret = SPRESULTCODE.UnknownError;
 
-            byte[] bBackup = new byte[iSize];
             // The file is converted straight to device byte order. This path does not change the
             // cache or report progress, unlike iWriteSettings.
-            bBackup = Cache.ReadXMlToBigEndianBytes(FileName);
+            byte[] bBackup = Cache.ReadXMlToBigEndianBytes(FileName);
             for (int i = 0; i <= iSize / Sensor_to_Cloud.MySerialPort.SP.iPackageDataMaxLen; i++)     //循环写配置参数数据
             {
                 short iReqPackageDataLen = 0;

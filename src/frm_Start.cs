@@ -81,10 +81,9 @@ namespace Sensor_to_Cloud
             m_Frm_Start = this;
             updateTxt = new UpdateTxt(UpdateTxtMethod);
             updateTxtOver = new UpdateTxtOver(UpdateTxtMethodOver);
-            string defaultLanguage = Settings.Default.DefaultLanguage;
             // Any saved setting without "en" falls back to Chinese. Setting SelectedIndex triggers
             // the language-change handler.
-            if (!defaultLanguage.Contains("en"))
+            if (!Settings.Default.DefaultLanguage.Contains("en"))
             {
                 CommUtils.gLang = "CN";
                 cmb_Language.SelectedIndex = 0;
@@ -172,8 +171,6 @@ namespace Sensor_to_Cloud
             }
             else
             {
-                // This string is never used. Parsing below works on the raw bytes.
-                string receivedData = Encoding.UTF8.GetString(e.receivedBytes);
                 // Initialization
                 int dataLens = e.receivedBytes.Length;
                 // Scan the buffer for frames that start with 0x23. A frame is 8 header bytes, then
@@ -723,8 +720,6 @@ namespace Sensor_to_Cloud
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            bool iEn = true;//默认启动
-
             if (cmb_Language.SelectedItem.ToString() == "中文")
             {
 
@@ -832,7 +827,6 @@ namespace Sensor_to_Cloud
         {
             barstep = 0;
             barstepMax = 25;
-            int i = 0;
             while (barstep < barstepMax)
             {
                 Thread.Sleep(80);
@@ -944,8 +938,7 @@ namespace Sensor_to_Cloud
             
             if (iRet == SPRESULTCODE.OK)
             {
-                Cache cache = Cache.Instance();
-                Cache.SysInfo SysInfo4Show = cache.STC_SysInfo;
+                Cache.SysInfo SysInfo4Show = Cache.Instance().STC_SysInfo;
                 frm_BasicSetting.gFrm_BasicSetting.txt_DevID_Value = SysInfo4Show.DeviceId.ToString();
                 frm_BasicSetting.gFrm_BasicSetting.cmb_WkMode_Value = SysInfo4Show.WorkMode;
                 frm_BasicSetting.gFrm_BasicSetting.txt_DevDescript_Value = SysInfo4Show.DeviceName.ToString();
@@ -1044,8 +1037,6 @@ namespace Sensor_to_Cloud
                   byte[] IMEI = new byte[16];
                   byte[] SIM_CCID = new byte[21];
                   byte GSM_SIGNAL;
-                  byte[] AmpPower = new byte[2];
-                  byte[] VolPower = new byte[2];
                   for (int i = 0; i < 16; i++)
                   {
                       IMEI[i] = pk.bPackageData[i];
@@ -1055,14 +1046,6 @@ namespace Sensor_to_Cloud
                       SIM_CCID[i - 16] = pk.bPackageData[i];
                   }
                   GSM_SIGNAL = pk.bPackageData[37];
-                  for (int i = 38; i < 40; i++)
-                  {
-                      AmpPower[i - 38] = pk.bPackageData[i];
-                  }
-                  for (int i = 40; i < 42; i++)
-                  {
-                      VolPower[i - 40] = pk.bPackageData[i];
-                  }
 
                   frm_BasicSetting.gFrm_BasicSetting.txt_GsmSigVal_Value = GSM_SIGNAL.ToString();
                   // The ASCII decode keeps any padding bytes in the 16-byte IMEI and 21-byte CCID
@@ -1528,8 +1511,7 @@ namespace Sensor_to_Cloud
                 //更改界面显示数据
 
                 /*基本*/
-                Cache cache = Cache.Instance();
-                Cache.SysInfo SysInfo4Show = cache.STC_SysInfo;
+                Cache.SysInfo SysInfo4Show = Cache.Instance().STC_SysInfo;
                 frm_BasicSetting.gFrm_BasicSetting.txt_DevID_Value = SysInfo4Show.DeviceId.ToString();
                 frm_BasicSetting.gFrm_BasicSetting.cmb_WkMode_Value = SysInfo4Show.WorkMode;
                 frm_BasicSetting.gFrm_BasicSetting.txt_DevDescript_Value = SysInfo4Show.DeviceName.ToString();
@@ -1579,8 +1561,6 @@ namespace Sensor_to_Cloud
                     byte[] IMEI = new byte[16];
                     byte[] SIM_CCID = new byte[21];
                     byte GSM_SIGNAL;
-                    byte[] AmpPower = new byte[2];
-                    byte[] VolPower = new byte[2];
                     for (int i = 0; i < 16; i++)
                     {
                         IMEI[i] = pk.bPackageData[i];
@@ -1592,16 +1572,6 @@ namespace Sensor_to_Cloud
                     }
 
                     GSM_SIGNAL = pk.bPackageData[37];
-
-                    for (int i = 38; i < 40; i++)
-                    {
-                        AmpPower[i - 38] = pk.bPackageData[i];
-                    }
-
-                    for (int i = 40; i < 42; i++)
-                    {
-                        VolPower[i - 40] = pk.bPackageData[i];
-                    }
 
                     frm_BasicSetting.gFrm_BasicSetting.txt_GsmSigVal_Value = GSM_SIGNAL.ToString();
                     frm_BasicSetting.gFrm_BasicSetting.txt_IMEI_Value = System.Text.Encoding.ASCII.GetString(IMEI);
@@ -1976,8 +1946,7 @@ namespace Sensor_to_Cloud
             
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                string FileName = sfd.FileName;
-                XmlWrite(FileName);
+                XmlWrite(sfd.FileName);
             }
 
             return;
@@ -2114,9 +2083,7 @@ namespace Sensor_to_Cloud
             {
                 XDocument doc = new XDocument();
                 XElement root = new XElement(CommUtils.gSoftwareName);
-                Cache cache = Cache.Instance();
-
-                Cache.SysInfo SysInfo4Show = cache.STC_SysInfo;
+                Cache.SysInfo SysInfo4Show = Cache.Instance().STC_SysInfo;
                 // SetElementValue replaces an element with the same name, so each field appears
                 // exactly once.
                 root.SetElementValue(GetMemberName(() => CommUtils.gVersions), CommUtils.gVersions);
@@ -2415,8 +2382,6 @@ namespace Sensor_to_Cloud
         /// </summary>
         public static void ShowProgress(object sender, MySerialPort.ProgressCtrEventArgs e)
         {
-            MySerialPort serialPort;
-            serialPort = (MySerialPort)sender;
             m_Frm_Start.BeginInvoke(m_Frm_Start.updateTxt, new object[] { e.currentStep, e.MaxStep });
         }
 
