@@ -312,8 +312,8 @@ namespace Sensor_to_Cloud
             bPackageToSend[4] = bAddr[2];
             bPackageToSend[5] = bAddr[3];
             // A read request carries no data, so its length field is 0.
-            bPackageToSend[6] = (byte)((0 >> 8) & 0xFF);
-            bPackageToSend[7] = (byte)(0 & 0xFF);
+            bPackageToSend[6] = 0x00;
+            bPackageToSend[7] = 0x00;
 
             structPackage PackageRespond;
             ret = MySerialPort.SP.SendAndReceive(bPackageToSend, out PackageRespond);

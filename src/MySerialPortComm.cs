@@ -19,7 +19,7 @@ namespace Sensor_to_Cloud
 
     public class MySerialPortComm
     {
-        public byte bPackageHead = (byte)0x23;  // #
+        public byte bPackageHead = 0x23;  // #
 
         public event SerialPortEventHandler comReceiveDataEvent = null;
         public event SerialPortEventHandler comOpenEvent = null;

@@ -653,7 +653,7 @@ namespace Sensor_to_Cloud
 
             // Each connect builds a new MySerialPort and subscribes its events again. The earlier
             // instance is not disposed here.
-            m_SerialPort = new MySerialPort(cmb_SerialPort.Text.Trim().ToString());
+            m_SerialPort = new MySerialPort(cmb_SerialPort.Text.Trim());
             m_SerialPort.MSAutoStartComEvent += new AutoStartComEventH(this.AutoOpenComEvent);
             //添加串口事件
             m_SerialPort.PointtoEventActionMSA();
@@ -754,7 +754,7 @@ namespace Sensor_to_Cloud
             }
             else
             {
-                progressBar1.Value = Convert.ToInt32(ipos);
+                progressBar1.Value = ipos;
 
             }
 
@@ -774,8 +774,8 @@ namespace Sensor_to_Cloud
             {
                 if (ipos <= imax)
                 {
-                    progressBar1.Value = Convert.ToInt32(ipos);
-                    progressBar1.Maximum = Convert.ToInt32(imax);
+                    progressBar1.Value = ipos;
+                    progressBar1.Maximum = imax;
                 }
             }
 
@@ -941,7 +941,7 @@ namespace Sensor_to_Cloud
                 Cache.SysInfo SysInfo4Show = Cache.Instance().STC_SysInfo;
                 frm_BasicSetting.gFrm_BasicSetting.txt_DevID_Value = SysInfo4Show.DeviceId.ToString();
                 frm_BasicSetting.gFrm_BasicSetting.cmb_WkMode_Value = SysInfo4Show.WorkMode;
-                frm_BasicSetting.gFrm_BasicSetting.txt_DevDescript_Value = SysInfo4Show.DeviceName.ToString();
+                frm_BasicSetting.gFrm_BasicSetting.txt_DevDescript_Value = SysInfo4Show.DeviceName;
                 frm_BasicSetting.gFrm_BasicSetting.txt_SimCardNum_Value = SysInfo4Show.LocalPhone;
                 frm_BasicSetting.gFrm_BasicSetting.txt_DevModel_Value = SysInfo4Show.model;
                 // The model string is matched by substring to choose the displayed name. A model
@@ -1176,9 +1176,9 @@ namespace Sensor_to_Cloud
                 fg.txt_SevNoRescnt_Value = SysInfo4Show.GprsRetryCnt.ToString();
                 fg.txt_GprsFreeOffline_Value = SysInfo4Show.GprsFreeOffline.ToString();
                 fg.txt_GprsDownTime_Value = SysInfo4Show.GprsNoDat.ToString();
-                fg.txt_MqttUsr_Value=SysInfo4Show.MqttUsr.ToString();
-                fg.txt_MqttPwd_Value=SysInfo4Show.MqttPwd.ToString();
-                fg.txt_MqttPath_Value=SysInfo4Show.MqttPath.ToString();
+                fg.txt_MqttUsr_Value=SysInfo4Show.MqttUsr;
+                fg.txt_MqttPwd_Value=SysInfo4Show.MqttPwd;
+                fg.txt_MqttPath_Value=SysInfo4Show.MqttPath;
                 fg.txt_IntervalReconnection_Value=SysInfo4Show.GprsReconnSec.ToString();
                 fg.txt_UploadDataInterval_Value=SysInfo4Show.MqttReportSec.ToString();
 
@@ -1514,7 +1514,7 @@ namespace Sensor_to_Cloud
                 Cache.SysInfo SysInfo4Show = Cache.Instance().STC_SysInfo;
                 frm_BasicSetting.gFrm_BasicSetting.txt_DevID_Value = SysInfo4Show.DeviceId.ToString();
                 frm_BasicSetting.gFrm_BasicSetting.cmb_WkMode_Value = SysInfo4Show.WorkMode;
-                frm_BasicSetting.gFrm_BasicSetting.txt_DevDescript_Value = SysInfo4Show.DeviceName.ToString();
+                frm_BasicSetting.gFrm_BasicSetting.txt_DevDescript_Value = SysInfo4Show.DeviceName;
                 frm_BasicSetting.gFrm_BasicSetting.txt_SimCardNum_Value = SysInfo4Show.LocalPhone;
                 frm_BasicSetting.gFrm_BasicSetting.txt_DevModel_Value = SysInfo4Show.model;
                 /*网络设置*/
@@ -1698,9 +1698,9 @@ namespace Sensor_to_Cloud
                     fg.txt_SevNoRescnt_Value = SysInfo4Show.GprsRetryCnt.ToString();
                     fg.txt_GprsFreeOffline_Value = SysInfo4Show.GprsFreeOffline.ToString();
                     fg.txt_GprsDownTime_Value = SysInfo4Show.GprsNoDat.ToString();
-                    fg.txt_MqttUsr_Value = SysInfo4Show.MqttUsr.ToString();
-                    fg.txt_MqttPwd_Value = SysInfo4Show.MqttPwd.ToString();
-                    fg.txt_MqttPath_Value = SysInfo4Show.MqttPath.ToString();
+                    fg.txt_MqttUsr_Value = SysInfo4Show.MqttUsr;
+                    fg.txt_MqttPwd_Value = SysInfo4Show.MqttPwd;
+                    fg.txt_MqttPath_Value = SysInfo4Show.MqttPath;
                     fg.txt_IntervalReconnection_Value = SysInfo4Show.GprsReconnSec.ToString();
                     fg.txt_UploadDataInterval_Value = SysInfo4Show.MqttReportSec.ToString();
 
@@ -2297,7 +2297,7 @@ namespace Sensor_to_Cloud
 
             if (m_SerialPort == null)
             {
-                m_SerialPort = new MySerialPort(cmb_SerialPort.Text.Trim().ToString());
+                m_SerialPort = new MySerialPort(cmb_SerialPort.Text.Trim());
             }
 
        
@@ -2317,7 +2317,7 @@ namespace Sensor_to_Cloud
 
             if (m_SerialPort == null)
             {
-                m_SerialPort = new MySerialPort(cmb_SerialPort.Text.Trim().ToString());
+                m_SerialPort = new MySerialPort(cmb_SerialPort.Text.Trim());
             }
             
             // Unsubscribe-then-subscribe keeps one handler per event across repeated automatic
@@ -2346,7 +2346,7 @@ namespace Sensor_to_Cloud
         {
             if (m_SerialPort == null)
             {
-                m_SerialPort = new MySerialPort(cmb_SerialPort.Text.Trim().ToString());
+                m_SerialPort = new MySerialPort(cmb_SerialPort.Text.Trim());
             }
             Thread t = new Thread(new ThreadStart(m_SerialPort.TestMethod));
             t.Start();
@@ -2358,8 +2358,8 @@ namespace Sensor_to_Cloud
         /// </summary>
         public void UpdateTxtMethod(int step, int maxstep)
         {
-            frm_Start.m_Frm_Start.progressBar1.Maximum = Convert.ToInt32(maxstep);
-            frm_Start.m_Frm_Start.progressBar1.Value = Convert.ToInt32(step + 1);
+            frm_Start.m_Frm_Start.progressBar1.Maximum = maxstep;
+            frm_Start.m_Frm_Start.progressBar1.Value = step + 1;
             frm_Start.m_Frm_Start.toolStripStatusLabel4.Text = (step + 1).ToString() + "/" + maxstep.ToString();
         }
         public void UpdateTxtMethodOver()

@@ -17,8 +17,8 @@ namespace Sensor_to_Cloud.Tests
                 page.txt_PIN_Value = "4321";
 
                 Cache.SysInfo info = Cache.Instance().STC_SysInfo;
-                Assert.Equal((ushort)1234, info.DeviceId);
-                Assert.Equal((byte)1, info.WorkMode);
+                Assert.Equal(1234, info.DeviceId);
+                Assert.Equal(1, info.WorkMode);
                 Assert.Equal("Pump house", info.DeviceName);
                 Assert.Equal("13800138000", info.LocalPhone);
                 Assert.Equal("4321", info.pin);
@@ -29,7 +29,7 @@ namespace Sensor_to_Cloud.Tests
                     page.txt_DevID_Value = "12a";
                     Assert.Single(boxes.Texts);
                 }
-                Assert.Equal((ushort)1234, Cache.Instance().STC_SysInfo.DeviceId);
+                Assert.Equal(1234, Cache.Instance().STC_SysInfo.DeviceId);
             }
         }
 

@@ -68,7 +68,7 @@ namespace Sensor_to_Cloud.Tests
                             Assert.True(expected == (byte)CacheField("AlarmnoAttrib" + m), box + " checked: AlarmnoAttrib" + m);
                         }
                         SetProp(page, box, false);
-                        Assert.True((byte)0xE0 == (byte)CacheField("AlarmnoAttrib" + n), box + " cleared: AlarmnoAttrib" + n);
+                        Assert.True(0xE0 == (byte)CacheField("AlarmnoAttrib" + n), box + " cleared: AlarmnoAttrib" + n);
                     }
                 }
             }

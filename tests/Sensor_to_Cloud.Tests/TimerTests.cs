@@ -55,10 +55,10 @@ namespace Sensor_to_Cloud.Tests
                 for (int n = 1; n <= 10; n++)
                 {
                     int week = n % 8 | (n % 2 == 0 ? 0 : 0x80);
-                    Assert.Equal((byte)week, Get(info, "Timer" + n + "Week"));
-                    Assert.Equal((byte)(n + 10), Get(info, "Timer" + n + "Hour"));
-                    Assert.Equal((byte)(n * 5), Get(info, "Timer" + n + "Min"));
-                    Assert.Equal((byte)(n % 6), Get(info, "Timer" + n + "Action"));
+                    Assert.Equal(week, Get(info, "Timer" + n + "Week"));
+                    Assert.Equal(n + 10, Get(info, "Timer" + n + "Hour"));
+                    Assert.Equal(n * 5, Get(info, "Timer" + n + "Min"));
+                    Assert.Equal(n % 6, Get(info, "Timer" + n + "Action"));
                 }
             }
         }
