@@ -181,7 +181,7 @@ namespace Sensor_to_Cloud
                     // Ten bytes is the smallest frame with a one-byte payload (8 + 1 + 1).
                     // Checking for ten first keeps the reads of the length bytes at i+6 and i+7
                     // inside the buffer.
-                    if (e.receivedBytes[i] == 0x23 && (i + 10) <= dataLens)
+                    if (e.receivedBytes[i] == MySerialPort.SP.bPackageHead && (i + 10) <= dataLens)
                     {
                         // Payload length is big-endian in header bytes 6 and 7. For example, 0x00
                         // 0x05 gives 5, so the whole frame takes 8 + 5 + 1 = 14 bytes.
@@ -189,7 +189,7 @@ namespace Sensor_to_Cloud
                         // A zero length, a length over 256, or a frame that runs past the received
                         // data is not treated as a frame. The 0x23 is taken as stray data and the
                         // scan moves on by one byte.
-                        if (iPlen <= 0 || iPlen > 256 || i + 8 + iPlen > dataLens)
+                        if (iPlen <= 0 || iPlen > MySerialPort.SP.iPackageDataMaxLen || i + 8 + iPlen > dataLens)
                         {
                             i += 1;
                         }
