@@ -1032,8 +1032,7 @@ namespace Sensor_to_Cloud
                 {
                   // The SP_Send05 payload has a fixed layout. Bytes 0 to 15 are the IMEI and bytes
                   // 16 to 36 are the SIM CCID, both ASCII. Byte 37 is the signal value, and bytes
-                  // 38 to 39 and 40 to 41 are two 2-byte fields. The payload must be at least 42
-                  // bytes long.
+                  // 38 to 39 and 40 to 41 are two 2-byte fields that are not shown.
                   byte[] IMEI = new byte[16];
                   byte[] SIM_CCID = new byte[21];
                   byte GSM_SIGNAL;
